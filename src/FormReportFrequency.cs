@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace CylaTo
+{
+    public partial class FormReportFrequency : Form
+    {
+        /// <summary>
+        /// Holds the caller's DataSet; the FrequencyTable binding is set on Load, after the
+        /// designer wiring, so the report reads this data and not the designer's empty DataSet.
+        /// </summary>
+        DataSet _data;
+        public FormReportFrequency(DataSet data)
+        {
+            _data = data;
+            InitializeComponent();
+        }
+
+        private void FormReportFrequency_Load(object sender, EventArgs e)
+        {
+            frequencyTableBindingSource.DataSource = _data.FrequencyTable;
+            reportViewerFrequency.RefreshReport();
+        }
+    }
+}

@@ -1,0 +1,684 @@
+using System;
+using System.ComponentModel;
+using System.IO.Ports;
+using System.Windows.Forms;
+
+using CylaTo.Comms;
+using CylaTo.Data;
+using CylaTo.Utils;
+
+namespace CylaTo.UI
+{
+	/// <summary>
+	/// Form Tune Write public  class.
+	/// </summary>
+	public partial class FormTuneWrite : Form
+	{
+        private delegate void SetStatusCallback(string text);
+        private delegate void SetDataCallback(string text, int percent);
+        private delegate void SetVerifyCallback(string text, int percent);
+
+		private bool _adminMode;
+		private SerialPort port;
+		private SerialComm comm;
+
+        #region Constructor
+
+        /// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="AdminMode">Admin mode.</param>
+		public FormTuneWrite(bool AdminMode)
+		{
+			_adminMode = AdminMode;
+			InitializeComponent();
+			comboBoxMode.SelectedIndex = 0;
+
+			// Remove unneeded parts.
+			panelRange.Visible = false;
+			panelSpace.Visible = false;
+			panelBase.Height -= panelRange.Height;
+			panelBase.Height -= panelSpace.Height;
+			Height -= panelRange.Height;
+			Height -= panelSpace.Height;
+			Height -= panelPort.Height;
+
+			labelBaudRateNote.Visible = false;
+			// The rate comes from the registry in Load and cannot be changed here.
+			comboBoxBaudRate.Enabled  = false;
+		}
+
+        #endregion
+
+        #region Load Form
+
+        private void FormTuneWrite_Load(object sender, EventArgs e)
+		{
+			// If there are no COM ports, terminate.
+			if (SerialPort.GetPortNames().Length <= 0)
+			{
+				buttonWrite.Enabled = false;
+				buttonRead.Enabled = false;
+				buttonVerify.Enabled = false;
+				return;
+			}
+
+			// Display each port name to the Port combo box.
+			foreach (string s in SerialPort.GetPortNames()) {
+                comboBoxPort.Items.Add(s);
+			}
+
+			// Select the first port.
+            comboBoxPort.Sorted       = true;
+            // IndexOf returns -1 when the saved port is no longer present, and the code then falls
+            // back to the first name. The list is sorted first, so that is the lowest name.
+            comboBoxPort.SelectedIndex = comboBoxPort.Items.IndexOf(RegUtil.Read("Port"));
+			if (comboBoxPort.SelectedIndex < 0)
+                comboBoxPort.SelectedIndex = 0;
+
+            // Index 2 is "19200", used when no valid rate has been saved.
+            comboBoxBaudRate.SelectedIndex = comboBoxBaudRate.Items.IndexOf(RegUtil.Read("BaudRate"));
+			if (comboBoxBaudRate.SelectedIndex < 0)
+                comboBoxBaudRate.SelectedIndex = 2;
+
+            comboBoxMode.SelectedIndex = comboBoxMode.Items.IndexOf(RegUtil.Read("ProgramMode"));
+			if (comboBoxMode.SelectedIndex < 0)
+			    comboBoxMode.SelectedIndex = 0;
+
+			nudStart.Value = DataDefine.USER_START_ADDR;
+			nudEnd.Value = (DataDefine.MAX - 1);
+
+            if (comboBoxMode.SelectedText.ToUpper() == Convert.ToString("User").ToUpper())
+			{
+				nudStart.Value = Convert.ToDecimal(RegUtil.Read("StartAddress"));
+				nudEnd.Value = Convert.ToDecimal(RegUtil.Read("EndAddress"));
+			}
+
+			port = new SerialPort();
+			port.PortName = comboBoxPort.Text;
+			port.BaudRate = Convert.ToInt32(comboBoxBaudRate.Text);
+			port.Handshake = Handshake.None;
+			// A threshold of 1 raises DataReceived for every byte. Reads and writes give up after
+			// 2 seconds.
+			port.ReceivedBytesThreshold = 1;
+			port.RtsEnable = true;
+			port.DtrEnable = true;
+			port.ReadTimeout = 2000;
+			port.WriteTimeout = 2000;
+
+			// Create serialcomm instance.
+			comm = new SerialComm(port, ETPData.Instance.Data);
+			// Wait serial events.
+			comm.OnStatus += new handler(OnStatus);
+			comm.OnData += new handler(OnData);
+			comm.OnVerify += new handler(OnVerify);
+			comm.SetPort(port);
+
+			// Once Load has passed its port check, _adminMode is true. The Write and Verify
+			// handlers then take their range from the mode combo box.
+			_adminMode = true;
+			nudStart.Value = 0;
+			nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+            // The write starts as soon as the dialog loads, using the range set just above. That
+            // range replaces any start and end values loaded from the registry.
+            backgroundWorker1.RunWorkerAsync(ProgrammingMode.Write);
+        }
+
+        private void OnStatus(object s, MyArgs e)
+        {
+            SetStatus(e.Message);
+        }
+
+        /// <summary>
+        /// Update data.
+        /// </summary>
+        /// <param name="s">Object.</param>
+        /// <param name="e">Data args.</param>
+        private void OnData(object s, MyArgs e)
+        {
+            SetData(e.Message, e.Percent);
+        }
+
+        /// <summary>
+        /// Update verify data.
+        /// </summary>
+        /// <param name="s">Object.</param>
+        /// <param name="e">Data args.</param>
+        private void OnVerify(object s, MyArgs e)
+        {
+            SetVerify(e.Message, e.Percent);
+        }
+
+        #endregion
+
+        #region Set Communication Status
+
+        /// <summary>
+        /// Set status.
+        /// </summary>
+        /// <param name="text">Test.</param>
+        private void SetStatus(string text)
+        {
+            // Invoke blocks the calling worker thread until the UI thread has run the update.
+            if (this.labelStatus.InvokeRequired)
+            {
+                SetStatusCallback d = new SetStatusCallback(SetStatus);
+                this.Invoke(d, new object[] { text });
+            }
+            else
+            {
+                this.labelStatus.Text = text;
+            }
+        }
+
+        #endregion
+
+        #region Set Progress Bar
+
+        /// <summary>
+        /// Sets the data.
+        /// </summary>
+        /// <param name="text">Text.</param>
+        /// <param name="percent">Percent.</param>
+        private void SetData(string text, int percent)
+        {
+            if (this.labelData.InvokeRequired)
+            {
+                SetDataCallback d = new SetDataCallback(SetData);
+                this.Invoke(d, new object[] { text, percent });
+            }
+            else
+            {
+                this.labelData.Text = text;
+            }
+            if (this.progressBarData.InvokeRequired)
+            {
+                SetDataCallback d = new SetDataCallback(SetData);
+                this.Invoke(d, new object[] { text, percent });
+            }
+            else
+            {
+                this.progressBarData.Value = percent;
+                // Update and Refresh force an immediate repaint, so the bar keeps moving while
+                // messages arrive quickly.
+                this.progressBarData.Update();
+                this.progressBarData.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Sets the verify.
+        /// </summary>
+        /// <param name="text">Text.</param>
+        /// <param name="percent">Percent.</param>
+        private void SetVerify(string text, int percent)
+        {
+            if (this.labelVerify.InvokeRequired)
+            {
+                SetDataCallback d = new SetDataCallback(SetVerify);
+                this.Invoke(d, new object[] { text, percent });
+            }
+            else
+            {
+                this.labelVerify.Text = text;
+            }
+            if (this.progressBarVerify.InvokeRequired)
+            {
+                SetVerifyCallback d = new SetVerifyCallback(SetVerify);
+                this.Invoke(d, new object[] { text, percent });
+            }
+            else
+            {
+                this.progressBarVerify.Value = percent;
+                this.progressBarVerify.Update();
+                this.progressBarVerify.Refresh();
+            }
+        }
+
+        #endregion
+
+
+        public static byte[] StrToByteArray(string str)
+        {
+            // ASCIIEncoding replaces each character above 0x7F with '?'.
+            System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
+            return encoding.GetBytes(str);
+        }
+
+        #region Write
+
+        private void buttonWrite_Click(object sender, EventArgs e)
+		{
+			ETPData.Instance.LastSystemCommand = SystemCommand.ProgramWrite;
+
+			// The write is abandoned before the data is changed, but LastSystemCommand has already
+			// been set.
+			if (!ChannelCheck())
+            {
+                MessageBox.Show("Cannot find defined Channel");
+				return;
+            }
+
+            int FirstChannel = ETPData.Instance.Channels.GetFirstUsedChannel();
+            int GroupCH = ETPData.Instance.Group.GetGroupChannelNumber(FirstChannel);
+            ETPData.Instance.Group.FirstGroupCH = (byte)GroupCH;
+
+            if (ETPData.Instance.Group.Enabled)
+            {
+                // With groups enabled, each CHGRUPn byte gets the first enabled channel of group
+                // n. Otherwise all ten get the first used channel. The byte cast keeps only the
+                // low 8 bits.
+                ETPData.Instance.Data[DataDefine.CHGRUP1] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(1);
+                ETPData.Instance.Data[DataDefine.CHGRUP2] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(2);
+                ETPData.Instance.Data[DataDefine.CHGRUP3] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(3);
+                ETPData.Instance.Data[DataDefine.CHGRUP4] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(4);
+                ETPData.Instance.Data[DataDefine.CHGRUP5] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(5);
+                ETPData.Instance.Data[DataDefine.CHGRUP6] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(6);
+                ETPData.Instance.Data[DataDefine.CHGRUP7] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(7);
+                ETPData.Instance.Data[DataDefine.CHGRUP8] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(8);
+                ETPData.Instance.Data[DataDefine.CHGRUP9] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(9);
+                ETPData.Instance.Data[DataDefine.CHGRUP10] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(10);
+            }
+            else
+            {
+                int usedCH = ETPData.Instance.Channels.GetFirstUsedChannel();
+                ETPData.Instance.Data[DataDefine.CHGRUP1] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP2] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP3] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP4] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP5] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP6] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP7] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP8] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP9] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.CHGRUP10] = (byte)usedCH;
+            }
+
+            // This bit is cleared in the shared data before sending, so the cleared value is also
+            // what stays in memory afterwards.
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.DEVICE_STATE], DataDefine.BIT2, false);
+
+            // These bytes are mirrored into the high addresses on every write, so the source bytes
+            // must already hold their final values.
+            ETPData.Instance.Data[8183] = ETPData.Instance.Data[1036];
+            ETPData.Instance.Data[8184] = ETPData.Instance.Data[1037];
+            ETPData.Instance.Data[8185] = ETPData.Instance.Data[1094];
+            ETPData.Instance.Data[8186] = ETPData.Instance.Data[1095];
+            ETPData.Instance.Data[8187] = ETPData.Instance.Data[1096];
+            ETPData.Instance.Data[8190] = ETPData.Instance.Data[1100]; // variable selcall enable/disable.
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.OPTION_FLAG + 1], DataDefine.BIT3, false);
+            // Byte 5801 holds the code length minus one. A five-character code stores 4. An empty
+            // code and a one-character code both store 0.
+            if (ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode.Length <= 0)
+                ETPData.Instance.Data[5801] = 0x00; // variable selcall length.
+            else
+                ETPData.Instance.Data[5801] = (byte)(ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode.Length - 1); // variable selcall length.
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.CH32_OPTION_FLAG],DataDefine.BIT0,false);
+
+			buttonOkCancel.Text = "Cancel";
+			buttonWrite.Enabled = false;
+			buttonRead.Enabled = false;
+			buttonVerify.Enabled = false;
+			panelPort.Enabled = false;
+			panelRange.Enabled = false;
+
+			if (!_adminMode)
+			{
+				_adminMode = true;
+				nudStart.Value = DataDefine.USER_START_ADDR;
+				nudEnd.Value = (DataDefine.MAX - 1);
+			}
+			else
+			{
+				// Index 1 (User) keeps the spinner values, index 2 (All) writes 0 to MAX-1, and
+				// anything else writes 0 to USER_START_ADDR-1.
+				switch (comboBoxMode.SelectedIndex)
+				{
+					case 1:
+						_adminMode = true;
+						break;
+					case 2:
+						_adminMode = true;
+						nudStart.Value = 0;
+						nudEnd.Value = (DataDefine.MAX - 1);
+						break;
+					default:
+						_adminMode = true;
+						nudStart.Value = 0;
+						nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+						break;
+				}
+			}
+			backgroundWorker1.RunWorkerAsync(ProgrammingMode.Write);
+		}
+
+        /// <summary>
+        /// Channels the check.
+        /// </summary>
+        /// <returns><c>true</c>, if check was channeled, <c>false</c> otherwise.</returns>
+        private Boolean ChannelCheck()
+        {
+            int i = 0;
+            // The 32 bytes from CHANFLAG are summed, and a total of zero means no channel is
+            // defined.
+            for (int chanindex = DataDefine.CHANFLAG; chanindex < (DataDefine.CHANFLAG + 32); chanindex++)
+                i += Convert.ToInt32(ETPData.Instance.Data[chanindex]);
+            if (i == 0)
+                return false;
+            else
+                return true;
+        }
+
+        #endregion
+
+        #region Read
+
+        private void buttonRead_Click(object sender, EventArgs e)
+		{
+            ETPData.Instance.LastSystemCommand = SystemCommand.ProgramRead;
+
+			buttonOkCancel.Text = "Cancel";
+			buttonWrite.Enabled = false;
+			buttonRead.Enabled = false;
+			buttonVerify.Enabled = false;
+			panelPort.Enabled = false;
+			panelRange.Enabled = false;
+
+            backgroundWorker1.RunWorkerAsync(ProgrammingMode.Read);
+
+		}
+
+        #endregion
+
+        #region Verify
+
+        private void buttonVerify_Click(object sender, EventArgs e)
+		{
+
+			buttonOkCancel.Text = "Cancel";
+			buttonWrite.Enabled = false;
+			buttonRead.Enabled = false;
+			buttonVerify.Enabled = false;
+			panelPort.Enabled = false;
+			panelRange.Enabled = false;
+
+			if (!_adminMode)
+			{
+				_adminMode = true;
+				nudStart.Value = DataDefine.USER_START_ADDR;
+				nudEnd.Value = (DataDefine.MAX - 1);
+			}
+			else
+			{
+				switch (comboBoxMode.SelectedIndex)
+				{
+					case 1:
+						_adminMode = true;
+						break;
+					case 2:
+						_adminMode = true;
+						nudStart.Value = 0;
+						nudEnd.Value = (DataDefine.MAX - 1);
+						break;
+					default:
+						_adminMode = true;
+						nudStart.Value = 0;
+						nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+						break;											
+				}
+			}
+
+			backgroundWorker1.RunWorkerAsync(ProgrammingMode.Verify);
+		}
+
+        #endregion
+
+        #region Port
+
+        private void comboBoxPort_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// port is still null while Load fills the combo boxes, so the selections made there
+			// are neither applied nor written back to the registry.
+			if (port != null)
+			{
+				port.PortName = comboBoxPort.Text;
+				comm.SetPort(port);
+
+				RegUtil.Write("Port", port.PortName);
+			}
+		}
+
+		private void comboBoxBaudRate_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (port != null)
+			{
+				port.BaudRate = Convert.ToInt32(comboBoxBaudRate.Text);
+				comm.SetPort(port);
+
+				RegUtil.Write("BaudRate", port.BaudRate.ToString());
+			}
+		}
+
+        #endregion
+
+        #region Range
+
+        private void numericUpDownStart_ValueChanged(object sender, EventArgs e)
+		{
+			// The label shows the value in decimal. It is saved as StartAddress and read back with
+			// Convert.ToDecimal, so it must stay plain decimal digits.
+			labelStartHex.Text = string.Format("{0:D}" , Convert.ToInt32(nudStart.Value));
+		}
+
+		private void numericUpDownEnd_ValueChanged(object sender, EventArgs e)
+		{
+			labelEndHex.Text = string.Format("{0:D}" , Convert.ToInt32(nudEnd.Value));
+		}
+
+		private void comboBoxMode_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			switch (comboBoxMode.SelectedIndex)
+			{
+				case 1:
+					nudStart.Value = DataDefine.USER_START_ADDR;
+					nudEnd.Value = (DataDefine.MAX - 1);
+					nudStart.Enabled = true;
+					nudEnd.Enabled = true;
+					break;
+				case 2:
+					nudStart.Value = 0;
+					nudEnd.Value = (DataDefine.MAX - 1);
+					nudStart.Enabled = false;
+					nudEnd.Enabled = false;
+					break;
+				default:
+					nudStart.Value = 0;
+					nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+					nudStart.Enabled = false;
+					nudEnd.Enabled = false;
+					break;
+			}
+
+			// The constructor selects index 0 before the window handle exists. This check keeps
+			// that selection from being saved as the user's mode.
+			if (this.IsHandleCreated)
+				RegUtil.Write("ProgramMode", comboBoxMode.Text);
+
+		}
+
+        #endregion
+
+        #region Cancel
+
+        private void buttonOkCancel_Click(object sender, EventArgs e)
+		{
+			// The designer text is "&Cancel" and the code sets "Cancel", so both spellings are
+			// accepted.
+			if (buttonOkCancel.Text == "OK")
+			{
+				Close();
+			}
+			else if (buttonOkCancel.Text == "Cancel" || buttonOkCancel.Text == "&Cancel")
+			{
+				if (comm != null)
+				{
+					// comm is null when no serial port was found. In that case there is nothing to
+					// stop.
+					comm.SetStop(true);
+					backgroundWorker1.CancelAsync();
+				}
+				Close();
+			}
+			else
+				Close();
+		}
+
+        #endregion
+
+        #region Background Worker1  Event
+
+        /// <summary>
+        /// This value is passed as the worker argument and chooses the operation in DoWork.
+        /// </summary>
+        private enum ProgrammingMode
+        {
+            Write,
+            Read,
+            Verify,
+        }
+
+        /// <summary>
+        /// Background worker for programmming read/write/verify
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">parameter</param>
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+		{
+			// The range is read from the spinners when the worker starts, so whatever the caller
+			// put there before RunWorkerAsync is what gets written.
+			int startAddr = Convert.ToInt32(nudStart.Value);
+			int endAddr = Convert.ToInt32(nudEnd.Value);
+            if ((ProgrammingMode)e.Argument == ProgrammingMode.Write)
+			{
+				e.Result = comm.ProgramWrite(true, startAddr, endAddr);
+			}
+			else if ((ProgrammingMode)e.Argument == ProgrammingMode.Read)
+			{
+				// Read and verify always cover the whole memory, from 0 to DataDefine.MAX,
+				// whatever range is selected.
+				e.Result = comm.ProgramRead(false, 0, DataDefine.MAX);
+                // The group start channels are rebuilt from the freshly read data. This runs on
+                // the worker thread.
+                ETPData.Instance.Group.RefreshStartCH();
+			}
+			else if ((ProgrammingMode)e.Argument == ProgrammingMode.Verify)
+			{
+				e.Result = comm.ProgramVerify(false, 0, DataDefine.MAX);
+			}
+		}
+
+		/// <summary>
+		/// Background events for programmming read/write/verify
+		/// </summary>
+		/// <param name="sender">Sender object</param>
+		/// <param name="e">parameter</param>
+		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+		{
+			// On success the dialog closes at once, so the OK state is only briefly visible.
+			if ((bool)e.Result)
+			{
+				// Complete.
+				labelStatus.Text = "Complete";
+				buttonOkCancel.Text = "OK";
+
+				if (labelStatus.Text == "Complete")
+				{
+					Close();
+				}
+			}
+			else
+			{
+				// VerifyFail separates a data mismatch from a connection failure. The differing
+				// bytes are appended in hex, e.g. " [Program: 0x1A, Device: 0x1B]".
+				if (comm.VerifyFail)
+				{
+					labelVerify.Text += string.Format(" [Program: 0x{0:X}, Device: 0x{1:X}]", comm.MemoryValue, comm.DeviceValue);
+				}
+				else
+				{
+					// Connecting failed.
+					labelStatus.Text = "Connect to device failed!!";
+				}
+			}
+
+			// Controls are re-enabled after both success and failure, so another operation can be
+			// started.
+			buttonWrite.Enabled = true;
+			buttonRead.Enabled = true;
+			buttonVerify.Enabled = true;
+			panelPort.Enabled = true;
+			panelRange.Enabled = true;
+		}
+
+        #endregion
+
+        #region Form Close
+
+        private void FormTuneWrite_FormClosing(object sender, FormClosingEventArgs e)
+		{
+            // Cancellation is only requested. The serial transfer stops only if comm watches its
+            // stop flag.
+            backgroundWorker1.CancelAsync();
+
+            // The range labels hold the decimal text that Load reads back.
+            RegUtil.Write("StartAddress", labelStartHex.Text);
+			RegUtil.Write("EndAddress", labelEndHex.Text);
+			Properties.Settings.Default.Save();
+
+		}
+
+        #endregion
+
+        #region Keybord Handler
+
+        private void FormTuneWrite_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Escape)
+				Close();
+			// These shortcuts call the handlers directly, without checking the buttons' Enabled or
+			// Visible state.
+			if (e.Alt && e.KeyCode == Keys.W)
+				buttonWrite_Click(sender, e);
+			if (e.Alt && e.KeyCode == Keys.R)
+				buttonRead_Click(sender, e);
+			if (e.Alt && e.KeyCode == Keys.V)
+				buttonVerify_Click(sender, e);
+			if (e.Alt && e.KeyCode == Keys.C)
+				buttonOkCancel_Click(sender, e);
+
+		}
+
+        #endregion
+
+        #region Port Find
+
+        private void buttonAuto_Click(object sender, EventArgs e)
+		{
+			SerialPort sp = SerialComm.PortFind();
+
+			if (sp == null)
+			{
+                MessageBox.Show("Device not detected!.");
+				return;
+			}
+
+             MessageBox.Show("Device is connected to " + sp.PortName);
+			// Changing the selection raises comboBoxPort_SelectedIndexChanged, which applies the
+			// port and saves it.
+			comboBoxPort.SelectedIndex  = comboBoxPort.Items.IndexOf(sp.PortName);
+		}
+
+        #endregion
+
+    }
+}
