@@ -1,5 +1,6 @@
 using System;
 using CylaTo.Datas;
+using Data = CylaTo.Datas.Data;
 using CylaTo.Utils;
 namespace CylaTo
 {

@@ -1,4 +1,5 @@
 using CylaTo.Datas;
+using Data = CylaTo.Datas.Data;
 using CylaTo.Utils;
 namespace CylaTo
 {

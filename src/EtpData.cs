@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using CylaTo.Datas.Data;
 using CylaTo.Utils;
-using KeyData = ETPData.KeyData;
 
 namespace CylaTo
 {
@@ -11,6 +10,7 @@ namespace CylaTo
     /// </summary>
     public class EtpData
     {
+        static Licenses.KeyData KeyData { get { return ETPData.KeyData; } }
         byte[] _etpData;                        //字節型的EPT數據，可直接保存為文件
         decimal _minFreqLimit = (decimal)DataDefine.TUNE100START;  //最小頻率，下面有更高層的定義
         decimal _maxFreqLimit = (decimal)(DataDefine.TUNE100START + DataDefine.TUNE100SPEN * 32);//最大頻率，下面有更高層的定義

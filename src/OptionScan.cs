@@ -1,9 +1,6 @@
 namespace CylaTo {
     using System;
     using CylaTo.Datas.Data;
-    using CylaTo.Exceptions;
-    using CylaTo.Resources;
-    using CylaTo.SQLDatas;
     using CylaTo.Utils;
     using System.Windows.Forms;
 

@@ -6,7 +6,8 @@ namespace CylaTo.Licenses
         TALLATIX = 1,
         RALREDOR = 2,
         ZODIAC = 3,
-        NOVEL = 4
+        NOVEL = 4,
+        ZALVIVO = 5
     }
 
     /// <summary>

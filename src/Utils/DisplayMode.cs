@@ -8,6 +8,8 @@ namespace CylaTo.Utils
     public enum DisplayMode
     {
         Decimal = 0,
-        Hex
+        Hex,
+        dmDecimal = Decimal,
+        dmHex = Hex
     }
 }

@@ -1,7 +1,8 @@
 using System;
 using System.Windows.Forms;
+using CylaTo.Datas.Data;
 
-namespace CylaTo.Data
+namespace CylaTo
 {
     /// <summary>
     /// Group Call Setup
@@ -21,10 +22,10 @@ namespace CylaTo.Data
         {
             // The group call flag is bit 6 of the OPTION_FLAG byte. The other bits of that byte
             // are left untouched.
-            get { return CylaTo.Utils.DataCov.GetBit(_etpData[DataDefine.OPTION_FLAG], DataDefine.BIT6); }
+            get { return CylaTo.Utils.DataCov.GetBit(_etpData[DataDefine.DEF_EP_OPTION_FLAG], DataDefine.BIT6); }
             set
             {
-                CylaTo.Utils.DataCov.SetBit(ref _etpData[DataDefine.OPTION_FLAG], DataDefine.BIT6, value);
+                CylaTo.Utils.DataCov.SetBit(ref _etpData[DataDefine.DEF_EP_OPTION_FLAG], DataDefine.BIT6, value);
             }
         }
 
@@ -34,10 +35,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte FirstGroupCH
         {
-            get { return _etpData[DataDefine.GRP_FIRST_CH]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_FIRST_CH]; }
             set
             {
-                _etpData[DataDefine.GRP_FIRST_CH] = value;
+                _etpData[DataDefine.DEF_EP_GRP_FIRST_CH] = value;
             }
         }
 
@@ -125,10 +126,10 @@ namespace CylaTo.Data
         {
             // A group's size is one byte, so it ranges from 0 to 255. A size of 0 means the group
             // is unused.
-            get { return _etpData[DataDefine.GRP_1CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_1CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_1CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_1CH_MAX] = value;
             }
         }
 
@@ -137,10 +138,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group2MaxCH
         {
-            get { return _etpData[DataDefine.GRP_2CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_2CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_2CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_2CH_MAX] = value;
             }
         }
 
@@ -149,10 +150,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group3MaxCH
         {
-            get { return _etpData[DataDefine.GRP_3CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_3CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_3CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_3CH_MAX] = value;
             }
         }
         /// <summary>
@@ -160,10 +161,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group4MaxCH
         {
-            get { return _etpData[DataDefine.GRP_4CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_4CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_4CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_4CH_MAX] = value;
             }
         }
 
@@ -172,10 +173,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group5MaxCH
         {
-            get { return _etpData[DataDefine.GRP_5CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_5CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_5CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_5CH_MAX] = value;
             }
         }
 
@@ -184,10 +185,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group6MaxCH
         {
-            get { return _etpData[DataDefine.GRP_6CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_6CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_6CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_6CH_MAX] = value;
             }
         }
 
@@ -196,10 +197,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group7MaxCH
         {
-            get { return _etpData[DataDefine.GRP_7CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_7CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_7CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_7CH_MAX] = value;
             }
         }
 
@@ -208,10 +209,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group8MaxCH
         {
-            get { return _etpData[DataDefine.GRP_8CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_8CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_8CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_8CH_MAX] = value;
             }
         }
 
@@ -220,10 +221,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group9MaxCH
         {
-            get { return _etpData[DataDefine.GRP_9CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_9CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_9CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_9CH_MAX] = value;
             }
         }
 
@@ -232,10 +233,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group10MaxCH
         {
-            get { return _etpData[DataDefine.GRP_10CH_MAX]; }
+            get { return _etpData[DataDefine.DEF_EP_GRP_10CH_MAX]; }
             set
             {
-                _etpData[DataDefine.GRP_10CH_MAX] = value;
+                _etpData[DataDefine.DEF_EP_GRP_10CH_MAX] = value;
             }
         }
         /// <summary>
@@ -245,10 +246,10 @@ namespace CylaTo.Data
         {
             // Stored in the image, unlike the GroupNStartCH values. Those are computed by
             // RefreshStartCH and are not written back to the image.
-            get { return _etpData[DataDefine.CHGRUP1]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP1]; }
             set
             {
-                _etpData[DataDefine.CHGRUP1] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP1] = value;
             }
         }
         /// <summary>
@@ -256,10 +257,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group2StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP2]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP2]; }
             set
             {
-                _etpData[DataDefine.CHGRUP2] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP2] = value;
             }
         }
         /// <summary>
@@ -267,10 +268,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group3StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP3]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP3]; }
             set
             {
-                _etpData[DataDefine.CHGRUP3] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP3] = value;
             }
         }
         /// <summary>
@@ -278,10 +279,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group4StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP4]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP4]; }
             set
             {
-                _etpData[DataDefine.CHGRUP4] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP4] = value;
             }
         }
         /// <summary>
@@ -289,10 +290,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group5StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP5]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP5]; }
             set
             {
-                _etpData[DataDefine.CHGRUP5] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP5] = value;
             }
         }
         /// <summary>
@@ -300,10 +301,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group6StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP6]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP6]; }
             set
             {
-                _etpData[DataDefine.CHGRUP6] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP6] = value;
             }
         }
         /// <summary>
@@ -311,10 +312,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group7StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP7]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP7]; }
             set
             {
-                _etpData[DataDefine.CHGRUP7] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP7] = value;
             }
         }
         /// <summary>
@@ -322,10 +323,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group8StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP8]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP8]; }
             set
             {
-                _etpData[DataDefine.CHGRUP8] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP8] = value;
             }
         }
         /// <summary>
@@ -333,10 +334,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group9StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP9]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP9]; }
             set
             {
-                _etpData[DataDefine.CHGRUP9] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP9] = value;
             }
         }
         /// <summary>
@@ -344,10 +345,10 @@ namespace CylaTo.Data
         /// </summary>
         public byte Group10StartEnabledCH
         {
-            get { return _etpData[DataDefine.CHGRUP10]; }
+            get { return _etpData[DataDefine.DEF_EP_CHGRUP10]; }
             set
             {
-                _etpData[DataDefine.CHGRUP10] = value;
+                _etpData[DataDefine.DEF_EP_CHGRUP10] = value;
             }
         }
 
@@ -362,13 +363,13 @@ namespace CylaTo.Data
             {
                 // Depends on GRP_1CH_MAX through GRP_10CH_MAX being ten consecutive bytes, with i
                 // running from 1 to 10.
-                if (_etpData[DataDefine.GRP_1CH_MAX + i - 1] > 0)
+                if (_etpData[DataDefine.DEF_EP_GRP_1CH_MAX + i - 1] > 0)
                 {
                     firstZero = i;
                     break;
                 }
             }
-            _etpData[DataDefine.GRP_FIRST_CH] = firstZero;
+            _etpData[DataDefine.DEF_EP_GRP_FIRST_CH] = firstZero;
         }
 
         /// <summary>
@@ -473,7 +474,7 @@ namespace CylaTo.Data
             int group = 0;
             for (int i = 0; i < 10; i++)
             {
-                group += _etpData[DataDefine.GRP_1CH_MAX + i];
+                group += _etpData[DataDefine.DEF_EP_GRP_1CH_MAX + i];
                 // Uses a strict greater-than because channel is 0-based. An index equal to the
                 // running sum belongs to the next group.
                 if (group > channel)
