@@ -9,6 +9,219 @@ namespace CylaTo {
         ///</summary>
         public partial class FrequencyTableRow : global::System.Data.DataRow {
 
+            private FrequencyTableDataTable tableFrequencyTable;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FrequencyTableRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFrequencyTable = ((FrequencyTableDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Ch {
+                get {
+                    return ((string)(this[this.tableFrequencyTable.ChColumn]));
+                }
+                set {
+                    this[this.tableFrequencyTable.ChColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Name\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TxFreq {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.TxFreqColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'TxFreq\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.TxFreqColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TxTone {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.TxToneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'TxTone\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.TxToneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TxInvert {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.TxInvertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'TxInvert\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.TxInvertColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RxFreq {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.RxFreqColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'RxFreq\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.RxFreqColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RxTone {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.RxToneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'RxTone\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.RxToneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RxInvert {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.RxInvertColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'RxInvert\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.RxInvertColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Shift {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.ShiftColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Shift\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.ShiftColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Scan {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.ScanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Scan\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.ScanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Selcall {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.SelcallColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Selcall\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.SelcallColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Band {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.BandColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Band\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.BandColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Power {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.PowerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Power\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.PowerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Monitor {
+                get {
+                    try {
+                        return ((string)(this[this.tableFrequencyTable.MonitorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\'FrequencyTable\' 테이블의 \'Monitor\' 열의 값이 DBNull입니다.", e);
+                    }
+                }
+                set {
+                    this[this.tableFrequencyTable.MonitorColumn] = value;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Scramble {
                 get {

@@ -10,6 +10,413 @@ namespace CylaTo {
     [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet : global::System.Data.DataSet {
+        private FrequencyTableDataTable tableFrequencyTable;
+        
+        private TuneTableDataTable tableTuneTable;
+        
+        private EncoderTableDataTable tableEncoderTable;
+        
+        private DecoderTableDataTable tableDecoderTable;
+        
+        private StatusCallDataTable tableStatusCall;
+        
+        private SelcallTableDataTable tableSelcallTable;
+        
+        private SignalOptionTableDataTable tableSignalOptionTable;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["FrequencyTable"] != null)) {
+                    base.Tables.Add(new FrequencyTableDataTable(ds.Tables["FrequencyTable"]));
+                }
+                if ((ds.Tables["TuneTable"] != null)) {
+                    base.Tables.Add(new TuneTableDataTable(ds.Tables["TuneTable"]));
+                }
+                if ((ds.Tables["EncoderTable"] != null)) {
+                    base.Tables.Add(new EncoderTableDataTable(ds.Tables["EncoderTable"]));
+                }
+                if ((ds.Tables["DecoderTable"] != null)) {
+                    base.Tables.Add(new DecoderTableDataTable(ds.Tables["DecoderTable"]));
+                }
+                if ((ds.Tables["StatusCall"] != null)) {
+                    base.Tables.Add(new StatusCallDataTable(ds.Tables["StatusCall"]));
+                }
+                if ((ds.Tables["SelcallTable"] != null)) {
+                    base.Tables.Add(new SelcallTableDataTable(ds.Tables["SelcallTable"]));
+                }
+                if ((ds.Tables["SignalOptionTable"] != null)) {
+                    base.Tables.Add(new SignalOptionTableDataTable(ds.Tables["SignalOptionTable"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FrequencyTableDataTable FrequencyTable {
+            get {
+                return this.tableFrequencyTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TuneTableDataTable TuneTable {
+            get {
+                return this.tableTuneTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public EncoderTableDataTable EncoderTable {
+            get {
+                return this.tableEncoderTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DecoderTableDataTable DecoderTable {
+            get {
+                return this.tableDecoderTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatusCallDataTable StatusCall {
+            get {
+                return this.tableStatusCall;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SelcallTableDataTable SelcallTable {
+            get {
+                return this.tableSelcallTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SignalOptionTableDataTable SignalOptionTable {
+            get {
+                return this.tableSignalOptionTable;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSet cln = ((DataSet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["FrequencyTable"] != null)) {
+                    base.Tables.Add(new FrequencyTableDataTable(ds.Tables["FrequencyTable"]));
+                }
+                if ((ds.Tables["TuneTable"] != null)) {
+                    base.Tables.Add(new TuneTableDataTable(ds.Tables["TuneTable"]));
+                }
+                if ((ds.Tables["EncoderTable"] != null)) {
+                    base.Tables.Add(new EncoderTableDataTable(ds.Tables["EncoderTable"]));
+                }
+                if ((ds.Tables["DecoderTable"] != null)) {
+                    base.Tables.Add(new DecoderTableDataTable(ds.Tables["DecoderTable"]));
+                }
+                if ((ds.Tables["StatusCall"] != null)) {
+                    base.Tables.Add(new StatusCallDataTable(ds.Tables["StatusCall"]));
+                }
+                if ((ds.Tables["SelcallTable"] != null)) {
+                    base.Tables.Add(new SelcallTableDataTable(ds.Tables["SelcallTable"]));
+                }
+                if ((ds.Tables["SignalOptionTable"] != null)) {
+                    base.Tables.Add(new SignalOptionTableDataTable(ds.Tables["SignalOptionTable"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableFrequencyTable = ((FrequencyTableDataTable)(base.Tables["FrequencyTable"]));
+            if ((initTable == true)) {
+                if ((this.tableFrequencyTable != null)) {
+                    this.tableFrequencyTable.InitVars();
+                }
+            }
+            this.tableTuneTable = ((TuneTableDataTable)(base.Tables["TuneTable"]));
+            if ((initTable == true)) {
+                if ((this.tableTuneTable != null)) {
+                    this.tableTuneTable.InitVars();
+                }
+            }
+            this.tableEncoderTable = ((EncoderTableDataTable)(base.Tables["EncoderTable"]));
+            if ((initTable == true)) {
+                if ((this.tableEncoderTable != null)) {
+                    this.tableEncoderTable.InitVars();
+                }
+            }
+            this.tableDecoderTable = ((DecoderTableDataTable)(base.Tables["DecoderTable"]));
+            if ((initTable == true)) {
+                if ((this.tableDecoderTable != null)) {
+                    this.tableDecoderTable.InitVars();
+                }
+            }
+            this.tableStatusCall = ((StatusCallDataTable)(base.Tables["StatusCall"]));
+            if ((initTable == true)) {
+                if ((this.tableStatusCall != null)) {
+                    this.tableStatusCall.InitVars();
+                }
+            }
+            this.tableSelcallTable = ((SelcallTableDataTable)(base.Tables["SelcallTable"]));
+            if ((initTable == true)) {
+                if ((this.tableSelcallTable != null)) {
+                    this.tableSelcallTable.InitVars();
+                }
+            }
+            this.tableSignalOptionTable = ((SignalOptionTableDataTable)(base.Tables["SignalOptionTable"]));
+            if ((initTable == true)) {
+                if ((this.tableSignalOptionTable != null)) {
+                    this.tableSignalOptionTable.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableFrequencyTable = new FrequencyTableDataTable();
+            base.Tables.Add(this.tableFrequencyTable);
+            this.tableTuneTable = new TuneTableDataTable();
+            base.Tables.Add(this.tableTuneTable);
+            this.tableEncoderTable = new EncoderTableDataTable();
+            base.Tables.Add(this.tableEncoderTable);
+            this.tableDecoderTable = new DecoderTableDataTable();
+            base.Tables.Add(this.tableDecoderTable);
+            this.tableStatusCall = new StatusCallDataTable();
+            base.Tables.Add(this.tableStatusCall);
+            this.tableSelcallTable = new SelcallTableDataTable();
+            base.Tables.Add(this.tableSelcallTable);
+            this.tableSignalOptionTable = new SignalOptionTableDataTable();
+            base.Tables.Add(this.tableSignalOptionTable);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeFrequencyTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTuneTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeEncoderTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeDecoderTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeStatusCall() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSelcallTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSignalOptionTable() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSet ds = new DataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class DecoderTableRow : global::System.Data.DataRow {
             private DecoderTableDataTable tableDecoderTable;

@@ -126,7 +126,7 @@ namespace CylaTo
 		private Label label47;
 		private TextBox tbCustomDCSData;
 		private int _channelNumber;
-		private CylaTo.Datas.Data.Channel _channel;
+		private Channel _channel;
 
 		/// <summary>
 		/// 使用されているリソースに後処理を実行します。

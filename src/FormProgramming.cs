@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
-using CylaTo.Comms.Class;
 using CylaTo.Datas.Data;
 using CylaTo.Utils;
 using CylaTo.Comms.SerialComm;

@@ -2,8 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
+using CylaTo.Datas.Data;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
     public partial class FormAutoEdit : Form
 	{

@@ -4,8 +4,10 @@ using System.Text;
 using System.Windows.Forms;
 using System.Resources;
 using System.Globalization;
+using CylaTo.Datas.Data;
+using CylaTo.UI;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
     #region FormAutoEditTarget
     public partial class FormAutoEdit : System.Windows.Forms.Form
@@ -124,7 +126,7 @@ namespace CylaTo.UI
             #endregion
 
             #region RX TX에 대해서 구분한다.
-            if (target == AutoEditTarget.RX)
+            if (target == AutoEditTarget.aeRX)
             {
                 // Falls back to the literal name when the resources hold no localized text.
                 string rxStr = resources.GetString("RX", culture);

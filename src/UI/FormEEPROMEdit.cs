@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using CylaTo.Utils;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
     public partial class FormEEPROMEdit : Form
     {
