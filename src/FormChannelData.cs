@@ -2488,6 +2488,11 @@ namespace CylaTo
 		/// </summary>
 		private void tbCustomDCSData_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			// A disabled box (custom DCS off) is not checked; Mono validates it when the form closes.
+			if(!tbCustomDCSData.Enabled) 
+			{
+				return;
+			}
 			string data = tbCustomDCSData.Text;
 			if(data == string.Empty) 
 			{

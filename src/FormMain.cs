@@ -1939,17 +1939,92 @@ namespace CylaTo
 
         private void ToolStripMenuItemTA200_Click(object sender, EventArgs e)
         {
+            DialogResult questionResult = QuestionChangeModel();
+            if (ETPData.KeyData.ProgramKind == ProgramType.User)
+            {
+                if (questionResult == DialogResult.No)
+                {
+                    return;
+                }
+            }
+            else if (ETPData.KeyData.ProgramKind == ProgramType.Admin)
+            {
+                if (questionResult == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
 
+
+            if (questionResult == DialogResult.Yes)
+            {
+                ChangeModelType(Data.ModelType.TA200, true);
+            }
+            else
+            {
+                ChangeModelType(Data.ModelType.TA200, false);
+            }
+            this.CurrentModelSelect(sender);
         }
 
         private void ToolStripMenuItemTA300_Click(object sender, EventArgs e)
         {
+            DialogResult questionResult = QuestionChangeModel();
+            if (ETPData.KeyData.ProgramKind == ProgramType.User)
+            {
+                if (questionResult == DialogResult.No)
+                {
+                    return;
+                }
+            }
+            else if (ETPData.KeyData.ProgramKind == ProgramType.Admin)
+            {
+                if (questionResult == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
 
+
+            if (questionResult == DialogResult.Yes)
+            {
+                ChangeModelType(Data.ModelType.TA300, true);
+            }
+            else
+            {
+                ChangeModelType(Data.ModelType.TA300, false);
+            }
+            this.CurrentModelSelect(sender);
         }
 
         private void ToolStripMenuItemTA400_Click(object sender, EventArgs e)
         {
+            DialogResult questionResult = QuestionChangeModel();
+            if (ETPData.KeyData.ProgramKind == ProgramType.User)
+            {
+                if (questionResult == DialogResult.No)
+                {
+                    return;
+                }
+            }
+            else if (ETPData.KeyData.ProgramKind == ProgramType.Admin)
+            {
+                if (questionResult == DialogResult.Cancel)
+                {
+                    return;
+                }
+            }
 
+
+            if (questionResult == DialogResult.Yes)
+            {
+                ChangeModelType(Data.ModelType.TA400, true);
+            }
+            else
+            {
+                ChangeModelType(Data.ModelType.TA400, false);
+            }
+            this.CurrentModelSelect(sender);
         }
 
         private void ToolStripMenuItemTA400B_Click(object sender, EventArgs e)

@@ -606,7 +606,6 @@ namespace CylaTo
 			port.Handshake = Handshake.None;
 			// A threshold of 1 raises DataReceived for every byte. Reads and writes time out after
 			// 2 seconds.
-			port.ReceivedBytesThreshold = 1;
 			port.RtsEnable = true;
 			port.DtrEnable = true;
 			port.ReadTimeout = 2000;

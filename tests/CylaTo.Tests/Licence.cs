@@ -22,7 +22,7 @@ namespace CylaTo.Tests
                 for (int i = 0; i < bands.GetLength(0); i++)
                 {
                     string name = family + "-" + bands[i, 0];
-                    key.ModelItems.Add(new Model(true, name, name, bands[i, 1], bands[i, 2], 6.25m, 0, family == "TA" ? 16 : 255));
+                    key.ModelItems.Add(new Model(true, name, "Radio " + name, bands[i, 1], bands[i, 2], 6.25m, 0, family == "TA" ? 16 : 255));
                 }
             }
             return key;

@@ -60,7 +60,6 @@ namespace CylaTo.Comms.SerialComm
         {
             _port = targetPort;
             _port.Handshake = Handshake.None;
-            _port.ReceivedBytesThreshold = 1;
             _port.RtsEnable = true;
             _port.DtrEnable = true;
             _port.ReadTimeout = 2000;
@@ -909,7 +908,6 @@ namespace CylaTo.Comms.SerialComm
                 tmpPort.PortName = port;
                 tmpPort.BaudRate = 19200;
                 tmpPort.Handshake = Handshake.None;
-                tmpPort.ReceivedBytesThreshold = 1;
                 tmpPort.RtsEnable = true;
                 tmpPort.DtrEnable = true;
                 tmpPort.ReadTimeout = 1000;
