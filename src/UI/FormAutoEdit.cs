@@ -232,7 +232,10 @@ namespace CylaTo
             }
             else if (e.KeyCode == Keys.Enter)
             {
-                this.buttonOK_Click(sender, e);
+                // Reading Value commits a start frequency still being typed, so its range check
+                // has run before OK is pressed; PerformClick does nothing while OK is disabled.
+                decimal typedFreq = nudStartFreq.Value;
+                this.buttonOK.PerformClick();
             }
         }
 
