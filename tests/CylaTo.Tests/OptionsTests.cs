@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CylaTo;
 using CylaTo.Datas.Data;
@@ -9,6 +10,18 @@ namespace CylaTo.Tests
     [Collection("program")]
     public class OptionsTests
     {
+        /// <summary>
+        /// The main window on an EP model, chosen as the Model menu does: the start picks the last
+        /// edited model from the registry, and the key boxes and the menu options depend on it.
+        /// </summary>
+        static FormMain MainOnEP()
+        {
+            FormMain main = Ui.Main();
+            typeof(FormMain).GetMethod("ChangeModelType", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(main, new object[] { ModelType.EP30, true });
+            return main;
+        }
+
         static string Text(Form d, string control)
         {
             return Ui.Get<Control>(d, control).Text;
@@ -17,7 +30,7 @@ namespace CylaTo.Tests
         [Fact]
         public void RadioOptionsLoadEveryTabFromImage()
         {
-            FormMain main = Ui.Main();
+            FormMain main = MainOnEP();
             EtpData image = ETPData.Instance;
             image.Channels.Channel[2].Enabled = true;
             image.PSC.PowerOnPeriod = 9;
@@ -63,7 +76,7 @@ namespace CylaTo.Tests
         [Fact]
         public void RadioOptionsOkWritesImageAndReopenShowsIt()
         {
-            FormMain main = Ui.Main();
+            FormMain main = MainOnEP();
             var seen = Ui.OnDialog<FormRadioOptions>(d =>
             {
                 Ui.Get<ComboBox>(d, "comboBoxSquelchLevel").SelectedIndex = 9;
@@ -108,7 +121,7 @@ namespace CylaTo.Tests
         [Fact]
         public void RadioOptionsCancelWritesNothing()
         {
-            FormMain main = Ui.Main();
+            FormMain main = MainOnEP();
             byte[] before = (byte[])ETPData.Instance.Data.Clone();
             var seen = Ui.OnDialog<FormRadioOptions>(d =>
             {
@@ -125,7 +138,7 @@ namespace CylaTo.Tests
         [Fact]
         public void MenuOptionsTurnOffAndRenameWriteImageAndShowOnReopen()
         {
-            FormMain main = Ui.Main();
+            FormMain main = MainOnEP();
             int missCall = (int)MenuOptionType.MISSCALL, group = (int)MenuOptionType.GROUP;
             var seen = Ui.OnDialog<FormMenuOptions>(d =>
             {
