@@ -769,7 +769,7 @@ namespace CylaTo {
                 this.nudUserTone7.Maximum = 3000;
                 this.nudUserTone8.Minimum = 300;
                 this.nudUserTone8.Maximum = 3000;
-                this.nudUserTone8.Minimum = 300;
+                this.nudUserTone9.Minimum = 300;
                 this.nudUserTone9.Maximum = 3000;
                 this.nudUserToneA.Minimum = 300;
                 this.nudUserToneA.Maximum = 3000;

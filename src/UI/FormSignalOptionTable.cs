@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
     public partial class FormSignalOptionTable : Form
     {
