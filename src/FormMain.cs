@@ -698,6 +698,8 @@ namespace CylaTo
 
             FormTune formTune = new FormTune();
             formTune.ShowDialog(this);
+            // The tuning bytes edited there are shown by the map and channel forms.
+            ETPFormRefresh();
         }
 
         private void tsMenuItemMapEdit_Click(object sender, EventArgs e)
@@ -711,6 +713,8 @@ namespace CylaTo
 
                 if (eResysno != DialogResult.OK)
                 {
+                    // A refused password undoes the check CheckOnClick has already flipped.
+                    tsMenuItemMapEdit.Checked = !tsMenuItemMapEdit.Checked;
                     return;
                 }
                 else
@@ -722,10 +726,11 @@ namespace CylaTo
 
             // With CheckOnClick set, Checked is already flipped before Click fires, so it holds
             // the new state here. Turning map edit on pushes the current _displayMode into the map
-            // form, and enables the display-mode button from then on.
+            // form, and enables the display-mode button from then on. Activate (not only
+            // BringToFront) hands the maximized state to the child shown, as Mono's MDI needs.
             if (tsMenuItemMapEdit.Checked == true)
             {
-                _formEeprom.BringToFront();
+                _formEeprom.Activate();
                 foreach (Form childform in this.MdiChildren)
                 {
                     if ((ChildFormType)childform.Tag == ChildFormType.cftMap)
@@ -738,7 +743,9 @@ namespace CylaTo
             }
             else
             {
-                _formChannel.BringToFront();
+                // Bytes edited in the map are shown by the channel grid when it comes back.
+                _formChannel.RefreshList();
+                _formChannel.Activate();
             }
         }
 

@@ -1,8 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using CylaTo.Datas.Data;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
 	/// <summary>
 	/// Edits one channel's calibration in place in ETPData.Instance.Data.
@@ -203,11 +204,11 @@ namespace CylaTo.UI
 			int iIndex = 0;
 			try{
 			// Each channel owns a 9-byte transmit record and channel numbers start at 1, so
-			// channel 3 starts at TX_SAMPLEING + 18. Bytes 0-2 hold the three power indices. Byte
+			// channel 3 starts at DEF_EP_TX_SAMPLEING + 18. Bytes 0-2 hold the three power indices. Byte
 			// 3 holds the common-tone flag in bit 7 and its index in bits 0-6. Bytes 4-7 hold two
 			// CTC indices each, with the odd-numbered one in the high nibble. Byte 8 holds DCS
 			// high and audio low.
-			iIndex = DataDefine.TX_SAMPLEING + (_channel - 1) * 9;
+			iIndex = DataDefine.DEF_EP_TX_SAMPLEING + (_channel - 1) * 9;
 			if ((ETPData.Instance.Data[iIndex + 3] & 128) == 128)
 			{
 				this.ckbAllEnable.Checked = true;
@@ -239,9 +240,9 @@ namespace CylaTo.UI
 			cbDCS.SelectedIndex = Convert.ToInt32((ETPData.Instance.Data[iIndex + 8] & 0xF0) >> 4);
 			cbTxAudioMOD.SelectedIndex = Convert.ToInt32(ETPData.Instance.Data[iIndex + 8] & 0x0F);
 
-			// The receive record is 4 bytes per channel, so channel 3 starts at RX_SAMPLEING + 8.
+			// The receive record is 4 bytes per channel, so channel 3 starts at DEF_EP_RX_SAMPLEING + 8.
 			// Byte 0 carries the five port flags in bits 7 down to 3.
-			iIndex = DataDefine.RX_SAMPLEING + (_channel - 1) * 4;
+			iIndex = DataDefine.DEF_EP_RX_SAMPLEING + (_channel - 1) * 4;
 			ckbRxPllPort.Checked = Convert.ToBoolean((ETPData.Instance.Data[iIndex + 0] & 0x80) >> 7);
 			ckbRxBandPort.Checked = Convert.ToBoolean((ETPData.Instance.Data[iIndex + 0] & 0x40) >> 6);
 
@@ -269,7 +270,7 @@ namespace CylaTo.UI
 		/// </summary>
 		private void SaveSetting()
 		{
-			int iIndex = DataDefine.TX_SAMPLEING + (_channel - 1) * 9;
+			int iIndex = DataDefine.DEF_EP_TX_SAMPLEING + (_channel - 1) * 9;
 			ETPData.Instance.Data[iIndex + 0] = Convert.ToByte(cbLowPower.SelectedIndex);
 			ETPData.Instance.Data[iIndex + 1] = Convert.ToByte(cbMidPower.SelectedIndex);
 			ETPData.Instance.Data[iIndex + 2] = Convert.ToByte(cbHighPower.SelectedIndex);
@@ -299,7 +300,7 @@ namespace CylaTo.UI
 				ETPData.Instance.Data[iIndex + 3] |= 128;
 			}
 
-			iIndex = DataDefine.RX_SAMPLEING + (_channel - 1) * 4;
+			iIndex = DataDefine.DEF_EP_RX_SAMPLEING + (_channel - 1) * 4;
 			// Starting from zero lets each unchecked box clear its bit; bits 0-2 are always
 			// written as zero.
 			ETPData.Instance.Data[iIndex + 0] = 0x00;

@@ -1,4 +1,4 @@
-namespace CylaTo.UI
+namespace CylaTo
 {
     using VistaStyleProgressBar;
     partial class FormTuneWrite

@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using CylaTo.Comms;
-using CylaTo.Data;
+using CylaTo.Comms.SerialComm;
+using CylaTo.Datas.Data;
 using CylaTo.Utils;
 
-namespace CylaTo.UI
+namespace CylaTo
 {
 	/// <summary>
 	/// Form Tune Write public  class.
@@ -20,7 +20,7 @@ namespace CylaTo.UI
 
 		private bool _adminMode;
 		private SerialPort port;
-		private SerialComm comm;
+		private CylaTo.Comms.SerialComm.SerialComm comm;
 
         #region Constructor
 
@@ -85,8 +85,8 @@ namespace CylaTo.UI
 			if (comboBoxMode.SelectedIndex < 0)
 			    comboBoxMode.SelectedIndex = 0;
 
-			nudStart.Value = DataDefine.USER_START_ADDR;
-			nudEnd.Value = (DataDefine.MAX - 1);
+			nudStart.Value = DataDefine.DEF_EP_USER_START_ADDR;
+			nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 
             if (comboBoxMode.SelectedText.ToUpper() == Convert.ToString("User").ToUpper())
 			{
@@ -98,16 +98,15 @@ namespace CylaTo.UI
 			port.PortName = comboBoxPort.Text;
 			port.BaudRate = Convert.ToInt32(comboBoxBaudRate.Text);
 			port.Handshake = Handshake.None;
-			// A threshold of 1 raises DataReceived for every byte. Reads and writes give up after
-			// 2 seconds.
-			port.ReceivedBytesThreshold = 1;
+			// Reads and writes give up after 2 seconds. SerialComm polls BytesToRead, so no
+			// ReceivedBytesThreshold is set (Mono's SerialPort does not implement it).
 			port.RtsEnable = true;
 			port.DtrEnable = true;
 			port.ReadTimeout = 2000;
 			port.WriteTimeout = 2000;
 
 			// Create serialcomm instance.
-			comm = new SerialComm(port, ETPData.Instance.Data);
+			comm = new CylaTo.Comms.SerialComm.SerialComm(port, ETPData.Instance.Data);
 			// Wait serial events.
 			comm.OnStatus += new handler(OnStatus);
 			comm.OnData += new handler(OnData);
@@ -118,7 +117,7 @@ namespace CylaTo.UI
 			// handlers then take their range from the mode combo box.
 			_adminMode = true;
 			nudStart.Value = 0;
-			nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+			nudEnd.Value = (DataDefine.DEF_EP_USER_START_ADDR - 1);
             // The write starts as soon as the dialog loads, using the range set just above. That
             // range replaces any start and end values loaded from the registry.
             backgroundWorker1.RunWorkerAsync(ProgrammingMode.Write);
@@ -126,7 +125,7 @@ namespace CylaTo.UI
 
         private void OnStatus(object s, MyArgs e)
         {
-            SetStatus(e.Message);
+            SetStatus(e.message);
         }
 
         /// <summary>
@@ -136,7 +135,7 @@ namespace CylaTo.UI
         /// <param name="e">Data args.</param>
         private void OnData(object s, MyArgs e)
         {
-            SetData(e.Message, e.Percent);
+            SetData(e.message, e.percent);
         }
 
         /// <summary>
@@ -146,7 +145,7 @@ namespace CylaTo.UI
         /// <param name="e">Data args.</param>
         private void OnVerify(object s, MyArgs e)
         {
-            SetVerify(e.Message, e.Percent);
+            SetVerify(e.message, e.percent);
         }
 
         #endregion
@@ -249,10 +248,7 @@ namespace CylaTo.UI
 
         private void buttonWrite_Click(object sender, EventArgs e)
 		{
-			ETPData.Instance.LastSystemCommand = SystemCommand.ProgramWrite;
-
-			// The write is abandoned before the data is changed, but LastSystemCommand has already
-			// been set.
+			// The write is abandoned before the data is changed.
 			if (!ChannelCheck())
             {
                 MessageBox.Show("Cannot find defined Channel");
@@ -268,52 +264,53 @@ namespace CylaTo.UI
                 // With groups enabled, each CHGRUPn byte gets the first enabled channel of group
                 // n. Otherwise all ten get the first used channel. The byte cast keeps only the
                 // low 8 bits.
-                ETPData.Instance.Data[DataDefine.CHGRUP1] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(1);
-                ETPData.Instance.Data[DataDefine.CHGRUP2] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(2);
-                ETPData.Instance.Data[DataDefine.CHGRUP3] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(3);
-                ETPData.Instance.Data[DataDefine.CHGRUP4] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(4);
-                ETPData.Instance.Data[DataDefine.CHGRUP5] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(5);
-                ETPData.Instance.Data[DataDefine.CHGRUP6] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(6);
-                ETPData.Instance.Data[DataDefine.CHGRUP7] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(7);
-                ETPData.Instance.Data[DataDefine.CHGRUP8] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(8);
-                ETPData.Instance.Data[DataDefine.CHGRUP9] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(9);
-                ETPData.Instance.Data[DataDefine.CHGRUP10] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(10);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP1] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(1);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP2] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(2);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP3] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(3);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP4] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(4);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP5] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(5);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP6] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(6);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP7] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(7);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP8] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(8);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP9] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(9);
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP10] = (byte)ETPData.Instance.Group.GetFirstEnabledChnnal(10);
             }
             else
             {
                 int usedCH = ETPData.Instance.Channels.GetFirstUsedChannel();
-                ETPData.Instance.Data[DataDefine.CHGRUP1] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP2] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP3] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP4] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP5] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP6] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP7] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP8] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP9] = (byte)usedCH;
-                ETPData.Instance.Data[DataDefine.CHGRUP10] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP1] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP2] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP3] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP4] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP5] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP6] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP7] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP8] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP9] = (byte)usedCH;
+                ETPData.Instance.Data[DataDefine.DEF_EP_CHGRUP10] = (byte)usedCH;
             }
 
             // This bit is cleared in the shared data before sending, so the cleared value is also
             // what stays in memory afterwards.
-            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.DEVICE_STATE], DataDefine.BIT2, false);
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.DEF_EP_DEVICE_STATE], DataDefine.BIT2, false);
 
             // These bytes are mirrored into the high addresses on every write, so the source bytes
-            // must already hold their final values.
-            ETPData.Instance.Data[8183] = ETPData.Instance.Data[1036];
-            ETPData.Instance.Data[8184] = ETPData.Instance.Data[1037];
-            ETPData.Instance.Data[8185] = ETPData.Instance.Data[1094];
-            ETPData.Instance.Data[8186] = ETPData.Instance.Data[1095];
-            ETPData.Instance.Data[8187] = ETPData.Instance.Data[1096];
-            ETPData.Instance.Data[8190] = ETPData.Instance.Data[1100]; // variable selcall enable/disable.
-            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.OPTION_FLAG + 1], DataDefine.BIT3, false);
-            // Byte 5801 holds the code length minus one. A five-character code stores 4. An empty
+            // must already hold their final values. The positions are those of the 8 KiB image, as
+            // FormProgramming uses them.
+            ETPData.Instance.Data[4087] = ETPData.Instance.Data[460];
+            ETPData.Instance.Data[4088] = ETPData.Instance.Data[461];
+            ETPData.Instance.Data[4089] = ETPData.Instance.Data[518];
+            ETPData.Instance.Data[4090] = ETPData.Instance.Data[519];
+            ETPData.Instance.Data[4091] = ETPData.Instance.Data[520];
+            ETPData.Instance.Data[4094] = ETPData.Instance.Data[524]; // variable selcall enable/disable.
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.DEF_EP_OPTION_FLAG + 1], DataDefine.BIT3, false);
+            // Byte 4485 holds the code length minus one. A five-character code stores 4. An empty
             // code and a one-character code both store 0.
             if (ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode.Length <= 0)
-                ETPData.Instance.Data[5801] = 0x00; // variable selcall length.
+                ETPData.Instance.Data[4485] = 0x00; // variable selcall length.
             else
-                ETPData.Instance.Data[5801] = (byte)(ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode.Length - 1); // variable selcall length.
-            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.CH32_OPTION_FLAG],DataDefine.BIT0,false);
+                ETPData.Instance.Data[4485] = (byte)(ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode.Length - 1); // variable selcall length.
+            DataCov.SetBit(ref ETPData.Instance.Data[DataDefine.DEF_EP_32CH_OPTION_FLAG],DataDefine.BIT0,false);
 
 			buttonOkCancel.Text = "Cancel";
 			buttonWrite.Enabled = false;
@@ -325,8 +322,8 @@ namespace CylaTo.UI
 			if (!_adminMode)
 			{
 				_adminMode = true;
-				nudStart.Value = DataDefine.USER_START_ADDR;
-				nudEnd.Value = (DataDefine.MAX - 1);
+				nudStart.Value = DataDefine.DEF_EP_USER_START_ADDR;
+				nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 			}
 			else
 			{
@@ -340,12 +337,12 @@ namespace CylaTo.UI
 					case 2:
 						_adminMode = true;
 						nudStart.Value = 0;
-						nudEnd.Value = (DataDefine.MAX - 1);
+						nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 						break;
 					default:
 						_adminMode = true;
 						nudStart.Value = 0;
-						nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+						nudEnd.Value = (DataDefine.DEF_EP_USER_START_ADDR - 1);
 						break;
 				}
 			}
@@ -361,7 +358,7 @@ namespace CylaTo.UI
             int i = 0;
             // The 32 bytes from CHANFLAG are summed, and a total of zero means no channel is
             // defined.
-            for (int chanindex = DataDefine.CHANFLAG; chanindex < (DataDefine.CHANFLAG + 32); chanindex++)
+            for (int chanindex = DataDefine.DEF_EP_CHANFLAG; chanindex < (DataDefine.DEF_EP_CHANFLAG + 32); chanindex++)
                 i += Convert.ToInt32(ETPData.Instance.Data[chanindex]);
             if (i == 0)
                 return false;
@@ -375,8 +372,6 @@ namespace CylaTo.UI
 
         private void buttonRead_Click(object sender, EventArgs e)
 		{
-            ETPData.Instance.LastSystemCommand = SystemCommand.ProgramRead;
-
 			buttonOkCancel.Text = "Cancel";
 			buttonWrite.Enabled = false;
 			buttonRead.Enabled = false;
@@ -405,8 +400,8 @@ namespace CylaTo.UI
 			if (!_adminMode)
 			{
 				_adminMode = true;
-				nudStart.Value = DataDefine.USER_START_ADDR;
-				nudEnd.Value = (DataDefine.MAX - 1);
+				nudStart.Value = DataDefine.DEF_EP_USER_START_ADDR;
+				nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 			}
 			else
 			{
@@ -418,12 +413,12 @@ namespace CylaTo.UI
 					case 2:
 						_adminMode = true;
 						nudStart.Value = 0;
-						nudEnd.Value = (DataDefine.MAX - 1);
+						nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 						break;
 					default:
 						_adminMode = true;
 						nudStart.Value = 0;
-						nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+						nudEnd.Value = (DataDefine.DEF_EP_USER_START_ADDR - 1);
 						break;											
 				}
 			}
@@ -480,20 +475,20 @@ namespace CylaTo.UI
 			switch (comboBoxMode.SelectedIndex)
 			{
 				case 1:
-					nudStart.Value = DataDefine.USER_START_ADDR;
-					nudEnd.Value = (DataDefine.MAX - 1);
+					nudStart.Value = DataDefine.DEF_EP_USER_START_ADDR;
+					nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 					nudStart.Enabled = true;
 					nudEnd.Enabled = true;
 					break;
 				case 2:
 					nudStart.Value = 0;
-					nudEnd.Value = (DataDefine.MAX - 1);
+					nudEnd.Value = (DataDefine.DEF_EP_MAX - 1);
 					nudStart.Enabled = false;
 					nudEnd.Enabled = false;
 					break;
 				default:
 					nudStart.Value = 0;
-					nudEnd.Value = (DataDefine.USER_START_ADDR - 1);
+					nudEnd.Value = (DataDefine.DEF_EP_USER_START_ADDR - 1);
 					nudStart.Enabled = false;
 					nudEnd.Enabled = false;
 					break;
@@ -564,16 +559,16 @@ namespace CylaTo.UI
 			}
 			else if ((ProgrammingMode)e.Argument == ProgrammingMode.Read)
 			{
-				// Read and verify always cover the whole memory, from 0 to DataDefine.MAX,
+				// Read and verify always cover the whole memory, from 0 to DataDefine.DEF_EP_MAX,
 				// whatever range is selected.
-				e.Result = comm.ProgramRead(false, 0, DataDefine.MAX);
+				e.Result = comm.ProgramRead(false, 0, DataDefine.DEF_EP_MAX);
                 // The group start channels are rebuilt from the freshly read data. This runs on
                 // the worker thread.
                 ETPData.Instance.Group.RefreshStartCH();
 			}
 			else if ((ProgrammingMode)e.Argument == ProgrammingMode.Verify)
 			{
-				e.Result = comm.ProgramVerify(false, 0, DataDefine.MAX);
+				e.Result = comm.ProgramVerify(false, 0, DataDefine.DEF_EP_MAX);
 			}
 		}
 
