@@ -21,6 +21,18 @@ namespace CylaTo.Tests
         }
 
         [Fact]
+        public void StartWithoutLicenceFileEndsWithMessageAndNoWindow()
+        {
+            ETPData.Instance = null;
+            string said = null;
+            Ui.OnMessageBox((box, text) => { said = text; Ui.Press(box, "OK"); });
+            typeof(FormMain).Assembly.EntryPoint.Invoke(null, null);
+
+            Assert.StartsWith("No valid licence", said);
+            Assert.Null(ETPData.Instance);
+        }
+
+        [Fact]
         public void StartShowsGridMapLicenceModelsAndCompany()
         {
             Licence.Start();
