@@ -28,6 +28,7 @@ namespace CylaTo
             // 
             this.frequencyTableBindingSource.DataMember = "FrequencyTable";
             this.frequencyTableBindingSource.DataSource = this.dataSet;
+            this.frequencyTableBindingSource.Filter = "RxFreq <> ''";
             // 
             // reportViewerFrequency
             // 

@@ -19,7 +19,9 @@ namespace CylaTo
 
         private void FormReportFrequency_Load(object sender, EventArgs e)
         {
-            frequencyTableBindingSource.DataSource = _data.FrequencyTable;
+            // A view of its own, so the binding's filter (channels in use: FormChannel leaves RxFreq
+            // empty for the others) leaves the table's default view, which the channel grid shows, as it is.
+            frequencyTableBindingSource.DataSource = new DataView(_data.FrequencyTable);
             reportViewerFrequency.RefreshReport();
         }
     }

@@ -131,6 +131,7 @@ namespace Microsoft.Reporting.WinForms
                 _grid.Rows.Add(values);
             }
             _grid.ResumeLayout();
+            _grid.AutoResizeColumns();
         }
 
         /// <summary>
