@@ -1248,11 +1248,10 @@ namespace CylaTo
             // to set the tone offset.
             for (int i = StartChannel; i <= EndChannel; i++)
             {
-                // This stops at the first tone index that passes the table length. Because the
-                // test is <, an index equal to the length is still written. For example, with
+                // This stops at the first tone index past the end of the table. For example, with
                 // StartToneIndex 0 and Step 25 against a 40-entry table, channels get 0 and 25,
                 // then the loop returns at 50.
-                if (DataDefine.toneTable.Length < (StartToneIndex + j * Step))
+                if (DataDefine.toneTable.Length <= (StartToneIndex + j * Step))
                 {
                     return;
                 }

@@ -86,6 +86,11 @@ namespace CylaTo.Tests
             Assert.Equal(8, image.Channels.Channel[2].RxToneIndex);
             Assert.Equal(11, image.Channels.Channel[3].RxToneIndex);
             Assert.Equal(0, image.Channels.Channel[1].TxToneIndex);
+
+            // A range that runs past the last tone stops there.
+            image.ToneAutoGenerator(false, true, 10, 13, 1, DataDefine.toneTable.Length - 2);
+            Assert.Equal(DataDefine.toneTable.Length - 1, image.Channels.Channel[10].TxToneIndex);
+            Assert.Equal(0, image.Channels.Channel[11].TxToneIndex);
         }
     }
 }
