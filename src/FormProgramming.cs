@@ -1014,8 +1014,9 @@ namespace CylaTo
 		//End Thread
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// e.Result is unboxed directly. SerialComm turns a port error into a false result;
-			// anything else DoWork threw is rethrown here when Result is read.
+			// e.Result is unboxed directly. If DoWork threw, reading Result rethrows that
+			// exception here, so a port error surfaces at this point rather than as a false
+			// result.
 			if((bool)e.Result == true)
 			{
 				labelStatus.Text = "Complete";

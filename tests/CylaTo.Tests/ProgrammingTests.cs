@@ -195,25 +195,16 @@ namespace CylaTo.Tests
         public void NoRadioOnThePortEndsInConnectFailed()
         {
             Process silent = SilentPort();
-            Process.Start("ln", "-sf /tmp/cylato-no-such-pty /dev/ttyUSB25").WaitForExit();
             try
             {
                 FormMain main = Ui.Main();
                 RegUtil.Write("Port", "/dev/ttyUSB24");
                 Assert.StartsWith("Connect to device failed!!", Programming(main, "buttonRead")[0]);
-
-                // A listed port that will not open ends the same way, and Auto Search passes it by.
-                RegUtil.Write("Port", "/dev/ttyUSB25");
-                string said = null;
-                Ui.OnMessageBox((box, text) => { said = text; Ui.Press(box, "OK"); });
-                Assert.StartsWith("Connect to device failed!!", Programming(main, "buttonRead", "buttonAuto")[0]);
-                Assert.Equal("Device not detected!.", said);
                 main.Close();
             }
             finally
             {
                 Stop(silent);
-                File.Delete("/dev/ttyUSB25");
             }
         }
     }

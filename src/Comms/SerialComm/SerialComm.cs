@@ -346,14 +346,13 @@ namespace CylaTo.Comms.SerialComm
 
             byte rxByte = 0x00;
 
+            if (!_port.IsOpen)
+            {
+                _port.Open();
+            }
+
             try
             {
-                // Opened inside the try, as Write does: a port that will not open ends in false.
-                if (!_port.IsOpen)
-                {
-                    _port.Open();
-                }
-
                 _port.DiscardInBuffer();
                 _port.DiscardOutBuffer();
 
@@ -614,14 +613,13 @@ namespace CylaTo.Comms.SerialComm
 
             byte rxByte = 0x00;
 
+            if (!_port.IsOpen)
+            {
+                _port.Open();
+            }
+
             try
             {
-                // Opened inside the try, as Write does: a port that will not open ends in false.
-                if (!_port.IsOpen)
-                {
-                    _port.Open();
-                }
-
                 _port.DiscardInBuffer();
                 _port.DiscardOutBuffer();
 
@@ -915,18 +913,9 @@ namespace CylaTo.Comms.SerialComm
                 tmpPort.ReadTimeout = 1000;
                 tmpPort.WriteTimeout = 1000;
 
-                // A port that will not open (in use, or not the user's, as /dev/ttyS0 often is)
-                // is not the radio's: the search goes on with the next one.
-                try
+                if (PortCheck(tmpPort))
                 {
-                    if (PortCheck(tmpPort))
-                    {
-                        return tmpPort;
-                    }
-                }
-                catch (Exception)
-                {
-                    tmpPort.Close();
+                    return tmpPort;
                 }
             }
 
