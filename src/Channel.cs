@@ -401,7 +401,7 @@ namespace CylaTo
             }
             else
             {
-                if (((tone & 0x80) > 0))
+                if (((tone & 0x80) > 0) || DataCov.GetBit(_etpData[nOft], Data.DataDefine.BIT7))
                 {
                     if ((nRxHigh & 0x8) > 0)
                     {
@@ -454,7 +454,7 @@ namespace CylaTo
             }
             byte[] buffer = new byte[9];
             Buffer.BlockCopy(_etpData, nOft, buffer, 0, 9);
-            _channelName = ChannelAlias.Reverse(buffer);
+            _channelName = ChannelAlias.Reverse(buffer).TrimEnd(new char[] { });
         }
         private void ReverseFlag()
         {
@@ -749,7 +749,7 @@ namespace CylaTo
             }
             byte[] buffer = new byte[9];
             Buffer.BlockCopy(_etpData, nOft, buffer, 0, 9);
-            _channelName = ChannelAlias.Reverse(buffer);
+            _channelName = ChannelAlias.Reverse(buffer).TrimEnd(new char[] { });
 
         }
         private void GetScanFlag()

@@ -186,18 +186,13 @@ namespace CylaTo
 
             for (int i = 0; i < ((etpData[targetAddress + 5] >> 4) & 0xF); i++)
             {
-                // At position 10 no nibble is read, and the digit from position 9 is written
-                // again.
-                if (i != 10)
+                if ((i % 2) == 1)
                 {
-                    if ((i % 2) == 1)
-                    {
-                        value = (etpData[targetAddress + i / 2] >> 4) & 0xF;
-                    }
-                    else
-                    {
-                        value = etpData[targetAddress + i / 2] & 0xF;
-                    }
+                    value = (etpData[targetAddress + i / 2] >> 4) & 0xF;
+                }
+                else
+                {
+                    value = etpData[targetAddress + i / 2] & 0xF;
                 }
 				
 				data += string.Format("{0:X}", value);

@@ -339,8 +339,7 @@ namespace CylaTo
             }
 
 
-            // The last column is left out of the loop and keeps its default sort mode.
-            for (int i = 0; i < this.dataGridViewChannel.ColumnCount - 1; i++)
+            for (int i = 0; i < this.dataGridViewChannel.ColumnCount; i++)
             {
                 this.dataGridViewChannel.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
             }

@@ -561,7 +561,7 @@ namespace CylaTo
                 // The form's step is divided by 1000 before it reaches the generator. For example,
                 // 12.5 becomes 0.0125. The decimal division keeps that exact.
                 ETPData.Instance.AutoGenerator(autoEditForm.Target, autoEditForm.StartChannel, autoEditForm.EndChannel,
-                    autoEditForm.StartFreq, autoEditForm.FreqStep / (decimal)1000, autoEditForm.Band, autoEditForm.Scan);
+                    autoEditForm.StartFreq, autoEditForm.FreqStep / (decimal)1000 * (autoEditForm.Direction == CylaTo.UI.Direction.Decrease ? -1 : 1), autoEditForm.Band, autoEditForm.Scan);
                 ETPFormRefresh();
             }
         }
@@ -577,7 +577,7 @@ namespace CylaTo
             if (autoEditForm.DialogResult == DialogResult.OK)
             {
                 ETPData.Instance.AutoGenerator(autoEditForm.Target, autoEditForm.StartChannel, autoEditForm.EndChannel,
-                    autoEditForm.StartFreq, autoEditForm.FreqStep / (decimal)1000, autoEditForm.Band, autoEditForm.Scan);
+                    autoEditForm.StartFreq, autoEditForm.FreqStep / (decimal)1000 * (autoEditForm.Direction == CylaTo.UI.Direction.Decrease ? -1 : 1), autoEditForm.Band, autoEditForm.Scan);
                 ETPFormRefresh();
             }
         }

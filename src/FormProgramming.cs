@@ -604,8 +604,7 @@ namespace CylaTo
 			port.PortName = this.comboBoxPort.Text;
 			port.BaudRate = Convert.ToInt32(this.comboBoxBaudRate.Text);
 			port.Handshake = Handshake.None;
-			// A threshold of 1 raises DataReceived for every byte. Reads and writes time out after
-			// 2 seconds.
+			// Reads and writes time out after 2 seconds.
 			port.RtsEnable = true;
 			port.DtrEnable = true;
 			port.ReadTimeout = 2000;
@@ -622,7 +621,7 @@ namespace CylaTo
 		}
 		private void OnStatus(object s, MyArgs e)
 		{
-			SetStatus(e.message);
+			SetStatus(e.status);
 		}
 		private void OnData(object s, MyArgs e)
 		{

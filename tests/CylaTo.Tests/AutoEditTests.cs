@@ -16,9 +16,9 @@ namespace CylaTo.Tests
 
         /// <summary>
         /// Opens the frequency dialog through the handler, asks for channels 1-8 from start with a
-        /// 12.5 kHz step and clicks OK. Returns whether OK was enabled.
+        /// 12.5 kHz step, up or down, and clicks OK. Returns whether OK was enabled.
         /// </summary>
-        static bool AutoEdit(FormMain main, string handler, decimal start)
+        static bool AutoEdit(FormMain main, string handler, decimal start, bool decrease = false)
         {
             bool okEnabled = false;
             var seen = Ui.OnDialog<FormAutoEdit>(d =>
@@ -27,6 +27,7 @@ namespace CylaTo.Tests
                 Ui.Get<NumericUpDown>(d, "nudEndCh").Value = 8;
                 Ui.Get<NumericUpDown>(d, "nudStartFreq").Value = start;
                 Ui.Get<NumericUpDown>(d, "nudFreqStep").Value = 12.5m;
+                Ui.Get<RadioButton>(d, decrease ? "rbDecrease" : "rbIncrease").Checked = true;
                 Button ok = Ui.Get<Button>(d, "buttonOK");
                 okEnabled = ok.Enabled;
                 ok.PerformClick();
@@ -63,14 +64,14 @@ namespace CylaTo.Tests
         }
 
         [Fact]
-        public void TxAutoEditFillsChannelsOneToEight()
+        public void TxAutoEditDecreaseFillsChannelsOneToEightDownwards()
         {
             FormMain main = Ui.Main();
             decimal start = ETPData.Instance.MinFreqRange() + 2;
-            Assert.True(AutoEdit(main, "MenuItemTxAutoEdit_Click", start));
+            Assert.True(AutoEdit(main, "MenuItemTxAutoEdit_Click", start, true));
             for (int ch = 1; ch <= 8; ch++)
             {
-                Assert.Equal(string.Format("{0:F6}", start + (ch - 1) * 0.0125m), Cell(main, ch, "txFreqDataGridViewTextBoxColumn"));
+                Assert.Equal(string.Format("{0:F6}", start - (ch - 1) * 0.0125m), Cell(main, ch, "txFreqDataGridViewTextBoxColumn"));
                 Assert.Equal(string.Empty, Cell(main, ch, "rxFreqDataGridViewTextBoxColumn"));
             }
             main.Close();

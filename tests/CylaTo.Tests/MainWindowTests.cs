@@ -43,6 +43,8 @@ namespace CylaTo.Tests
 
             Assert.Equal(2, main.MdiChildren.Length);
             Assert.Equal(255, Grid(main).Rows.Count);
+            foreach (DataGridViewColumn column in Grid(main).Columns)
+                Assert.Equal(DataGridViewColumnSortMode.NotSortable, column.SortMode);
             Assert.Equal("Radio EP-100", Ui.Get<ToolStripMenuItem>(main, "ToolStripMenuItemEP100").Text);
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "ToolStripMenuItemES60").Available);
             Assert.StartsWith("Model : Radio ", Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabelModelName").Text);
@@ -126,6 +128,9 @@ namespace CylaTo.Tests
                 Ui.Get<NumericUpDown>(d, "numericUpDownTxFrequency").Value = 151m;
                 Ui.Get<ComboBox>(d, "comboBoxRxTone").SelectedIndex = 13;
                 Ui.Get<TextBox>(d, "textBoxChannelName").Text = "BASE";
+                Ui.Get<CheckBox>(d, "cbCustomDCS").Checked = true;
+                Ui.Get<TextBox>(d, "tbCustomDCSData").Text = "123";
+                Ui.Get<CheckBox>(d, "checkBoxTxInvert").Checked = true;
                 Ui.Get<Button>(d, "buttonOK").PerformClick();
             });
             channels.GetType().GetMethod("dataGridViewChannel_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -136,9 +141,10 @@ namespace CylaTo.Tests
             again.Reverse();
             Assert.Equal(150.0125m, again.RxFreq);
             Assert.Equal(13, again.RxToneIndex);
-            Assert.Equal("BASE", again.ChannelName.TrimEnd());
-            Assert.Equal("BASE", Cell(main, 5, "Name").TrimEnd());
-            Assert.Equal("100.0", Cell(main, 5, "RxTone"));
+            Assert.Equal(SwitchType.On, again.TxInvert);
+            Assert.Equal("BASE", again.ChannelName);
+            Assert.Equal("BASE", Cell(main, 5, "Name"));
+            Assert.Equal("CustomDCS : 123", Cell(main, 5, "RxTone"));
 
             string said = null;
             Ui.OnDialog<FormChannelData>(d =>

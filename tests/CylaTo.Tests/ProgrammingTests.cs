@@ -67,6 +67,8 @@ namespace CylaTo.Tests
             string[] said = new string[buttons.Length];
             Ui.OnDialog<FormProgramming>(d =>
             {
+                Stages = "";
+                Ui.Get<Label>(d, "labelStatus").TextChanged += (s, e) => Stages += ((Label)s).Text + " ";
                 for (int i = 0; i < buttons.Length; i++)
                 {
                     Button pressed = Ui.Get<Button>(d, buttons[i]);
@@ -85,6 +87,11 @@ namespace CylaTo.Tests
             Ui.Click(main, "MenuItemProgramming_Click");
             return said;
         }
+
+        /// <summary>
+        /// Every text the dialog's status line took during the last Programming.
+        /// </summary>
+        static string Stages;
 
         /// <summary>
         /// A pty listed as /dev/ttyUSB24 with nothing answering on its other end.
@@ -116,6 +123,7 @@ namespace CylaTo.Tests
             Ui.Click(main, "MenuItemRxTx_Click");
 
             Assert.StartsWith("Complete", Programming(main, "buttonWrite")[0]);
+            Assert.Contains("Connecting... Writing... ", Stages);
             main.Close();
 
             Channel third = new Channels(RadioMemory()).Channel[2];

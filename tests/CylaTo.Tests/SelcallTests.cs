@@ -135,18 +135,18 @@ namespace CylaTo.Tests
             FormMain main = Ui.Main();
             var edited = Ui.OnDialog<FormVariableSelcallCode>(d =>
             {
-                Ui.Get<TextBox>(d, "tbVariableSelcallCode").Text = "12AB";
+                Ui.Get<TextBox>(d, "tbVariableSelcallCode").Text = "9876543210A";
                 Ui.Get<Button>(d, "buttonOK").PerformClick();
             });
             Ui.Click(main, "MenuItemVariableSelcallCode_Click");
             Assert.True(edited());
-            Assert.Equal("12AB", ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode);
+            Assert.Equal("9876543210A", ETPData.Instance.SelcallVariableSelcallCode.VariableSelcallCode);
 
             string shown = null;
             var reopened = Ui.OnDialog<FormVariableSelcallCode>(d => { shown = Ui.Get<TextBox>(d, "tbVariableSelcallCode").Text; d.Close(); });
             Ui.Click(main, "MenuItemVariableSelcallCode_Click");
             Assert.True(reopened());
-            Assert.Equal("12AB", shown);
+            Assert.Equal("9876543210A", shown);
             main.Close();
         }
 
