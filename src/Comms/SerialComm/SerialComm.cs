@@ -936,7 +936,14 @@ namespace CylaTo.Comms.SerialComm
 
             if (!port.IsOpen)
             {
-                port.Open();
+                try
+                {
+                    port.Open();
+                }
+                catch
+                {
+                    return false;
+                }
             }
 
             port.DiscardInBuffer();
