@@ -286,7 +286,7 @@ namespace CylaTo.Data
                     {
                         _etpData[DataDefine.PLLRX + j * 9] = (byte)(_etpData[DataDefine.PLLRX + j * 9] | 0x80);
                         this.SetCustomDCSData(j, kk);
-                        _etpData[DataDefine.CUSTOM_TONE + j * 9] = (byte)(_etpData[DataDefine.CUSTOM_TONE + j * 9] | 0x80);
+                        _etpData[DataDefine.CUSTOM_TONE + j * 2] = (byte)(_etpData[DataDefine.CUSTOM_TONE + j * 2] | 0x80);
                     }
                 }
                 else if (EtpData[0x908 + j * 26] != 54 || EtpData[0x908 + j * 26] != 235)
@@ -302,7 +302,7 @@ namespace CylaTo.Data
                 {
                     _etpData[DataDefine.PLLTX3 + j * 9] = (byte)(EtpData[0x90B + j * 26] - 1);
                 }
-                else if (EtpData[0x90B + j * 26] != 54 || EtpData[0x90B + j * 26] != 235)
+                else if (EtpData[0x90B + j * 26] != 54 && EtpData[0x90B + j * 26] != 235)
                 {
                     _etpData[DataDefine.PLLTX3 + j * 9] = (byte)(EtpData[0x90B + j * 26] - 2);
                 }
@@ -401,11 +401,11 @@ namespace CylaTo.Data
             _etpData[address2 + 1] = Convert.ToByte((Convert.ToInt32(toneIndex * 10)) & 0xFF);
 
             toneSend = Convert.ToDecimal(0.24) * toneIndex;
-            str = toneSend.ToString();
+            str = toneSend.ToString(CultureInfo.InvariantCulture);
             int n = 0;
             n = str.IndexOf(".");
             str = str.Remove(0, n);
-            bb = Convert.ToInt32(toneSend - Convert.ToDecimal(str));
+            bb = Convert.ToInt32(toneSend - Convert.ToDecimal(str, CultureInfo.InvariantCulture));
             if (toneIndex != 0)
             {
                 dd = Math.Round(((Convert.ToDecimal(0.24) * toneIndex - bb) * 3000) / toneIndex + Convert.ToDecimal(0.5));
@@ -442,13 +442,13 @@ namespace CylaTo.Data
             if (ETPData.KeyData.ProgramKind == ProgramType.Admin || ETPData.KeyData.ProgramKind == ProgramType.User)
             {
                 toneSend = Convert.ToDecimal(0.24) * Index;
-                str = toneSend.ToString();
+                str = toneSend.ToString(CultureInfo.InvariantCulture);
                 int n = 0;
                 n = str.IndexOf(".");
                 str = str.Remove(0, n);
                 if (tone != "0")
                 {
-                    toneOne = Convert.ToInt32(toneSend - Convert.ToDecimal(str));
+                    toneOne = Convert.ToInt32(toneSend - Convert.ToDecimal(str, CultureInfo.InvariantCulture));
                     dd = Math.Round(((Convert.ToDecimal(0.24) * Index - toneOne) * 3000) / Index + Convert.ToDecimal(0.5));
                     _etpData[DataDefine.USERCTCSS + offset * 2] = Convert.ToByte(0x60 | (Convert.ToByte((Convert.ToByte(toneOne) >> 2) & 0xFF)));
                     _etpData[DataDefine.USERCTCSS + offset * 2 + 1] = Convert.ToByte(((Convert.ToByte(((toneOne) & 3)) << 6) & 0xC0) | Convert.ToByte(dd));
