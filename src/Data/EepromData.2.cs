@@ -534,7 +534,7 @@ namespace CylaTo.Data
 
         public bool LoadFromFile(string filename)
         {
-            FileStream fileStream = new FileStream(filename, FileMode.Open);
+            FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
             byte[] origHeader = new byte[] { (byte)'E', (byte)'T', (byte)'P', (byte)'0', (byte)'2' };
             byte[] eHeader = new byte[] { (byte)'E', (byte)'T', (byte)'P', (byte)'0', (byte)'3' };
             byte[] header = new byte[5];
