@@ -89,7 +89,7 @@ namespace CylaTo.Data {
                                 int nTransFrequencyLen1 = buf[i + 6 + nRxFrequencyLen1 + 1];
 
                                 for (int j = 1; j <= nTransFrequencyLen1; j++) {
-                                    nTxBaseNum[j - 1] = buf[i + 6 + nTransFrequencyLen1 + 1 + j];
+                                    nTxBaseNum[j - 1] = buf[i + 6 + nRxFrequencyLen1 + 1 + j];
                                 }
 
                                 if (nTransFrequencyLen1 == 10) {
@@ -202,7 +202,7 @@ namespace CylaTo.Data {
                                 int nTransFrequencyLen1 = buf[i + 4 + nRxFrequencyLen1 + 1];
 
                                 for (int j = 1; j <= nTransFrequencyLen1; j++) {
-                                    nTxBaseNum[j - 1] = buf[i + 4 + nTransFrequencyLen1 + 1 + j];
+                                    nTxBaseNum[j - 1] = buf[i + 4 + nRxFrequencyLen1 + 1 + j];
                                 }
 
                                 if (nTransFrequencyLen1 == 10) {
@@ -634,6 +634,9 @@ namespace CylaTo.Data {
                             else
                             {
                                 decTxFrequency[nTxFrequencyPos++] = 0;
+                                dcsCustom[dcsPos++] = 0;
+                                nCTCNPFlag[n1Value++] = 0;
+                                nCTCPFlag[n2Value++] = 0;
                             }   
                         }
                         else
@@ -652,6 +655,8 @@ namespace CylaTo.Data {
                             break;
 
                         nBandFlag[nBandPos++] = 0;
+                        nCTCNPFlag[n1Value++] = 0;
+                        nCTCPFlag[n2Value++] = 0;
 
                         if (buf[i + 4] != 0)
                         {
@@ -741,10 +746,13 @@ namespace CylaTo.Data {
                             else
                             {
                                 decTxFrequency[nTxFrequencyPos++] = 0;  
+                                dcsCustom[dcsPos++] = 0;
                             }
                         }
                         else
                         {
+                            ctcCustom[ctcPos++] = 0;
+                            dcsCustom[dcsPos++] = 0;
                             decRxFrequency[nRxFrequencyPos++] = 0;
                             decTxFrequency[nTxFrequencyPos++] = 0;
                         }
