@@ -198,7 +198,7 @@ namespace CylaTo.Data
 									}
 									// The byte right after the transmit tone field fills
 									// AddFreqScnA. The byte 7 positions further fills ScanAddB.
-									// Both are set only when a transmit frequency is present.
+									// Both are read only when a transmit frequency is present.
 									if (PackTemp[i + 6 + (RxFLengthTemp + 1) + (nextLengthCounter + 1) + (Break1Counter + 1) +
 																(Break2Counter + 1) + (Temp_length + 1) + (nextQLengthCounter + 1)] != 0)
 									{
@@ -221,6 +221,9 @@ namespace CylaTo.Data
 								else
 								{
 									txFTemp[txFcounter++] = new decimal(0);
+									txToneTemp[txToneCounter++] = new decimal(0);
+									AddFreqScnA[AddFreqScanCounter++] = 0;
+									ScanAddB[ScanAddCounter++] = 0;
 								}
 							}
 							else
@@ -369,6 +372,9 @@ namespace CylaTo.Data
 								else
 								{
 									txFTemp[txFcounter++] = new decimal(0);
+									txToneTemp[txToneCounter++] = new decimal(0);
+									AddFreqScnA[AddFreqScanCounter++] = 0;
+									ScanAddB[ScanAddCounter++] = 0;
 								}
 							}
 							else
@@ -788,10 +794,11 @@ namespace CylaTo.Data
 					oritemp[i] = new decimal(0);
 					ToneType[i] = 0;
 				}
+				int rxToneTypeTemp = ToneType[i];
 
 				// This second tone byte is stored in txTonetemp, while the byte at 0x602 goes to
-				// oritemp and is used for receive below. Its branches also overwrite ToneType,
-				// which therefore reflects this byte when the custom type is chosen further down.
+				// oritemp and is used for receive below. Its branches also set ToneType, which is
+				// restored afterwards so the custom type chosen further down reflects the 0x602 byte.
 				if (RXTonetemp != 0)
 				{
 					if (RXTonetemp > 0 && RXTonetemp < 0x41)
@@ -891,6 +898,7 @@ namespace CylaTo.Data
 					txTonetemp[i] = new decimal(0);
 					ToneType[i] = 0;
 				}
+				ToneType[i] = rxToneTypeTemp;
 
 				for (int tempcounter = 1; tempcounter < DataDefine.toneTableAmis.Length; tempcounter++)
 				{
