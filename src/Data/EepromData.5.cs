@@ -542,7 +542,7 @@ namespace CylaTo.Data
                 int toneRxValue = (pzModelData[328 + i * 28] << 8) + pzModelData[329 + i * 28];
 
                 //发射亚音参数
-                int toneTxValue = (pzModelData[328 + i * 28] << 8) + pzModelData[329 + i * 28];
+                int toneTxValue = (pzModelData[336 + i * 28] << 8) + pzModelData[337 + i * 28];
 
                 //自定义亚音参数
                 int toneCustomValue = (pzModelData[329 + i * 28] << 8) + pzModelData[328 + i * 28];
@@ -745,6 +745,8 @@ namespace CylaTo.Data
 
                 #endregion
 
+                int toneTypeRxPZ = toneTypePZ[i];
+
                 /*******        获取发射亚音       ********/
                 #region  -------  获取发射亚音          ------
 
@@ -754,8 +756,8 @@ namespace CylaTo.Data
                     {
                         toneAmisTx = DataDefine.toneTablePZ[toneTxType - 96];
                         txToneNK[i] = decimal.Parse(toneAmisTx.Remove(0, 8));
-                        // toneTypePZ is shared by Rx and Tx. Whatever the Tx branch sets replaces
-                        // the Rx result for this channel.
+                        // toneTypePZ is shared by Rx and Tx. The Rx result for this channel is kept
+                        // in toneTypeRxPZ.
                         toneTypePZ[i] = 0;
 
                         if (txToneNK[i] == 62.5m)
@@ -861,7 +863,10 @@ namespace CylaTo.Data
                         {
                             txToneTypeNK[i] = j;                                                     // 提取发射亚音序号
                         }
+                    }
 
+                    if (toneTypeRxPZ == 0)
+                    {
                         if (DataDefine.toneTableAmis[j].Remove(0, 8) == rxToneNK[i].ToString())     // 同上
                         {
                             rxToneTypeNK[i] = j;                                                     // 提取接收亚音序号
@@ -888,13 +893,13 @@ namespace CylaTo.Data
                 {
                     // Type 2 writes a custom DCS code as an int and type 1 writes a custom CTC
                     // tone as text. Any other type leaves the flag off.
-                    if (toneTypePZ[i] == 2)
+                    if (toneTypeRxPZ == 2)
                     {
                         customToneNKFlag = true;
                         Channels.Channel[i].CustomToneType = CustomToneType.DCS;
                         SetCustomDCSData(i, (int)customToneNK[i]);
                     }
-                    else if (toneTypePZ[i] == 1)
+                    else if (toneTypeRxPZ == 1)
                     {
                         customToneNKFlag = true;
                         Channels.Channel[i].CustomToneType = CustomToneType.CTC;
