@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 
 namespace CylaTo.Data
 {
@@ -158,7 +159,7 @@ namespace CylaTo.Data
                             rxCTCSSString = DataDefine.toneTableNK[rxCTCSS];
                             // Table entries have an 8-character prefix before the numeric text,
                             // which must parse as a decimal.
-                            xRxCTCSSData[i] = decimal.Parse(rxCTCSSString.Remove(0, 8));
+                            xRxCTCSSData[i] = decimal.Parse(rxCTCSSString.Remove(0, 8), CultureInfo.InvariantCulture);
                         }
                         else if (rxCTCSS > 53 && rxCTCSS < 75)
                         {
@@ -240,7 +241,7 @@ namespace CylaTo.Data
                     else
                     {
                         rxCTCSSString = DataDefine.toneTableXP2[rxCTCSS];
-                        xRxCTCSSData[i] = decimal.Parse(rxCTCSSString.Remove(0, 8));
+                        xRxCTCSSData[i] = decimal.Parse(rxCTCSSString.Remove(0, 8), CultureInfo.InvariantCulture);
                     }
                 }
                 else
@@ -255,7 +256,7 @@ namespace CylaTo.Data
                         if (txCTCSS > 0 && txCTCSS < 54)
                         {
                             txCTCSSString = DataDefine.toneTableNK[txCTCSS];
-                            xTxCTCSSData[i] = decimal.Parse(txCTCSSString.Remove(0, 8));
+                            xTxCTCSSData[i] = decimal.Parse(txCTCSSString.Remove(0, 8), CultureInfo.InvariantCulture);
                         }
                         else if (txCTCSS > 53 && txCTCSS < 75)
                         {
@@ -331,7 +332,7 @@ namespace CylaTo.Data
                     else
                     {
                         txCTCSSString = DataDefine.toneTableXP2[txCTCSS];
-                        xTxCTCSSData[i] = decimal.Parse(txCTCSSString.Remove(0, 8));
+                        xTxCTCSSData[i] = decimal.Parse(txCTCSSString.Remove(0, 8), CultureInfo.InvariantCulture);
                     }
                 }
                 else
@@ -340,16 +341,16 @@ namespace CylaTo.Data
                 }
 
                 // Tones are matched to the AMIS table by comparing text, so the decimal's ToString
-                // form must equal the table text after its 8-character prefix, trailing zeros and
-                // current culture included. An index left at 0 means no match. Entries are scanned
+                // form must equal the table text after its 8-character prefix, trailing zeros
+                // included, written in the invariant culture. An index left at 0 means no match. Entries are scanned
                 // from 1 to the end, so if two entries match, the later one wins.
                 for (int AMIS_T = 1; AMIS_T < DataDefine.toneTableAmis.Length; AMIS_T++)
                 {
-                    if (DataDefine.toneTableAmis[AMIS_T].Remove(0, 8) == xRxCTCSSData[i].ToString())
+                    if (DataDefine.toneTableAmis[AMIS_T].Remove(0, 8) == xRxCTCSSData[i].ToString(CultureInfo.InvariantCulture))
                     {
                         xRxCTCSS[i] = AMIS_T;
                     }
-                    if (DataDefine.toneTableAmis[AMIS_T].Remove(0, 8) == xTxCTCSSData[i].ToString())
+                    if (DataDefine.toneTableAmis[AMIS_T].Remove(0, 8) == xTxCTCSSData[i].ToString(CultureInfo.InvariantCulture))
                     {
                         xTxCTCSS[i] = AMIS_T;
                         xCustom = false;
