@@ -197,13 +197,13 @@ namespace CylaTo.Data
                             TXTone[i] = 1M / ctail / 0.0000016666666666666666666667M;
                             toneFlg[i] = 1;
                         }
-                        else if ((hirx & 15) == 3)
+                        else if ((hitx & 15) == 3)
                         {
                             slx = DataDefine.toneTableNXP[cn];
                             TXTone[i] = decimal.Parse(slx.Remove(0, 8));
                             toneFlg[i] = 0;
                         }
-                        else if ((hirx & 15) == 4)
+                        else if ((hitx & 15) == 4)
                         {
                             // Mode 4 codes are offset by 100 into the table. A cn below 100 gives
                             // a negative index and throws.
@@ -293,13 +293,12 @@ namespace CylaTo.Data
                             int p, ip, ip2, xc = 0;
                             if ((etp & 15) == 0x08)
                             {
-                                // The RX DCS branches build the code from cn and not ct, so the RX
-                                // DCS value follows the TX tone byte.
-                                p = cn / 8 / 8 * 100; ip = (cn / 8) % 8 * 10; ip2 = cn % 8; xc = p + ip + ip2;
+                                // The RX DCS branches build the code from ct, the RX tone byte.
+                                p = ct / 8 / 8 * 100; ip = (ct / 8) % 8 * 10; ip2 = ct % 8; xc = p + ip + ip2;
                             }
                             else if ((etp & 15) == 0x09)
                             {
-                                p = (cn + 256) / 8 / 8 * 100; ip = ((cn + 256) / 8) % 8 * 10; ip2 = (cn + 256) % 8; xc = p + ip + ip2;
+                                p = (ct + 256) / 8 / 8 * 100; ip = ((ct + 256) / 8) % 8 * 10; ip2 = (ct + 256) % 8; xc = p + ip + ip2;
                             }
                             RXTone[i] = xc;
                             toneFlg[i] = 2;
@@ -309,11 +308,11 @@ namespace CylaTo.Data
                             int p, ip, ip2, xc = 0;
                             if ((etp & 15) == 0x08)
                             {
-                                p = cn / 8 / 8 * 100; ip = (cn / 8) % 8 * 10; ip2 = cn % 8; xc = p + ip + ip2;
+                                p = ct / 8 / 8 * 100; ip = (ct / 8) % 8 * 10; ip2 = ct % 8; xc = p + ip + ip2;
                             }
                             else if ((etp & 15) == 0x09)
                             {
-                                p = (cn + 256) / 8 / 8 * 100; ip = ((cn + 256) / 8) % 8 * 10; ip2 = (cn + 256) % 8; xc = p + ip + ip2;
+                                p = (ct + 256) / 8 / 8 * 100; ip = ((ct + 256) / 8) % 8 * 10; ip2 = (ct + 256) % 8; xc = p + ip + ip2;
                             }
                             RXTone[i] = xc;
                             toneFlg[i] = 2;
@@ -491,8 +490,8 @@ namespace CylaTo.Data
                     int cn = bf[392 + (i * 28)];
                     int ct = bf[400 + (i * 28)];
 
-                    int ttail = (bf[402 + (i * 28)] << 8) + bf[401 + (i * 28)];
-                    int ctail = (bf[394 + (i * 28)] << 8) + bf[393 + (i * 28)];
+                    int ttail = (bf[401 + (i * 28)] << 8) + bf[400 + (i * 28)];
+                    int ctail = (bf[393 + (i * 28)] << 8) + bf[392 + (i * 28)];
 
                     int hitx = (bf[388 + (i * 28)]>>4)&15;
                     int hirx = (bf[396 + (i * 28)]>>4)&15;
@@ -579,13 +578,13 @@ namespace CylaTo.Data
                             TXTone[i] = 1M / ctail / 0.0000016666666666666666666667M;
                             toneFlg[i] = 1;
                         }
-                        else if ((hirx & 15) == 3)
+                        else if ((hitx & 15) == 3)
                         {
                             slx = DataDefine.toneTableNXP[cn];
                             TXTone[i] = decimal.Parse(slx.Remove(0, 8));
                             toneFlg[i] = 0;
                         }
-                        else if ((hirx & 15) == 4)
+                        else if ((hitx & 15) == 4)
                         {
                             slx = DataDefine.toneTableNXP[cn - 100];
                             TXTone[i] = decimal.Parse(slx.Remove(0, 8));
@@ -666,11 +665,11 @@ namespace CylaTo.Data
                             int p, ip, ip2, xc = 0;
                             if ((etp & 15) == 0x08)
                             {
-                                p = cn / 8 / 8 * 100; ip = (cn / 8) % 8 * 10; ip2 = cn % 8; xc = p + ip + ip2;
+                                p = ct / 8 / 8 * 100; ip = (ct / 8) % 8 * 10; ip2 = ct % 8; xc = p + ip + ip2;
                             }
                             else if ((etp & 15) == 0x09)
                             {
-                                p = (cn + 256) / 8 / 8 * 100; ip = ((cn + 256) / 8) % 8 * 10; ip2 = (cn + 256) % 8; xc = p + ip + ip2;
+                                p = (ct + 256) / 8 / 8 * 100; ip = ((ct + 256) / 8) % 8 * 10; ip2 = (ct + 256) % 8; xc = p + ip + ip2;
                             }
                             RXTone[i] = xc;
                             toneFlg[i] = 2;
@@ -680,11 +679,11 @@ namespace CylaTo.Data
                             int p, ip, ip2, xc = 0;
                             if ((etp & 15) == 0x08)
                             {
-                                p = cn / 8 / 8 * 100; ip = (cn / 8) % 8 * 10; ip2 = cn % 8; xc = p + ip + ip2;
+                                p = ct / 8 / 8 * 100; ip = (ct / 8) % 8 * 10; ip2 = ct % 8; xc = p + ip + ip2;
                             }
                             else if ((etp & 15) == 0x09)
                             {
-                                p = (cn + 256) / 8 / 8 * 100; ip = ((cn + 256) / 8) % 8 * 10; ip2 = (cn + 256) % 8; xc = p + ip + ip2;
+                                p = (ct + 256) / 8 / 8 * 100; ip = ((ct + 256) / 8) % 8 * 10; ip2 = (ct + 256) % 8; xc = p + ip + ip2;
                             }
                             RXTone[i] = xc;
                             toneFlg[i] = 2;
