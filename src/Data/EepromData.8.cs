@@ -330,7 +330,7 @@ namespace CylaTo.Data
 					{
 						for (int k = 0; k < DataDefine.dcsToneTablePZ.Length; k++)
 						{
-							if (DataDefine.dcsToneTablePZ[k] == RxDCSCode)
+							if (DataDefine.dcsToneTablePZ[k] == ((TXCTCT_POINT << 8) + TXPLA2))
 							{
 								if (k > 20)
 								{
