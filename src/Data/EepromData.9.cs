@@ -201,7 +201,7 @@ namespace CylaTo.Data
                             {
                                 strCTC += (char)iCTCNum[j];
                             }
-                            dRxFreq[icounter++] = decimal.Parse(strCTC);
+                            dRxFreq[icounter++] = decimal.Parse(strCTC, System.Globalization.CultureInfo.InvariantCulture);
                             strCTC = string.Empty;
                             int StrCount2 = iDatastream[i + 6 + StrCount + 1];
                             // A tone name of three characters or fewer counts as no tone and
@@ -293,7 +293,7 @@ namespace CylaTo.Data
                                 {
                                     strCTC2 += (char)iCTCNum2[j];
                                 }
-                                TxFreq[icounter2++] = decimal.Parse(strCTC2);
+                                TxFreq[icounter2++] = decimal.Parse(strCTC2, System.Globalization.CultureInfo.InvariantCulture);
                                 strCTC2 = string.Empty;
                                 // StrCount3 is the length of the transmit tone name, decoded by
                                 // the same rules as the receive tone name.
@@ -378,12 +378,18 @@ namespace CylaTo.Data
                                 }
                              }
                             else
+                            {
                                 TxFreq[icounter2++] = new decimal(0);
+                                usertone2[iITXBLName++] = new decimal(0);
+                                Scanaddss[Tonetypecounter++] = 0;
+                                FireAddressType[Tonetypecounter2++] = 0;
+                            }
                         }
                         else
                         {
                             // For an empty channel in this layout, one slot is still consumed in
                             // each per-channel array, keeping them at the same index as iRxBand.
+                            iCTCBPS[iCounter2++] = 0;
                             FireAddressType[Tonetypecounter++] = 0;
                             Scanaddss[Tonetypecounter2++] = 0;
                             usertone[iIRXBLName++] = new decimal(0);
@@ -409,7 +415,7 @@ namespace CylaTo.Data
                             {
                                 strCTC += (char)iCTCNum[j];
                             }
-                            dRxFreq[icounter++] = decimal.Parse(strCTC);
+                            dRxFreq[icounter++] = decimal.Parse(strCTC, System.Globalization.CultureInfo.InvariantCulture);
                             strCTC = string.Empty;
                             int StrCount2 = iDatastream[i + 4 + StrCount + 1];
                             if (StrCount2 > 3)
@@ -488,7 +494,7 @@ namespace CylaTo.Data
                                 {
                                     strCTC2 += (char)iCTCNum2[j];
                                 }
-                                TxFreq[icounter2++] = decimal.Parse(strCTC2);
+                                TxFreq[icounter2++] = decimal.Parse(strCTC2, System.Globalization.CultureInfo.InvariantCulture);
                                 strCTC2 = string.Empty;
                                 int StrCount3 = iDatastream[i + 4 + StrCount + 1 + StrCount2 + 1 + (temp + 1) + (temp1 + 1) + (temp2 + 1)];
                                 if (StrCount3 > 3)
@@ -565,10 +571,20 @@ namespace CylaTo.Data
                                 }
                             }
                             else
+                            {
                                 TxFreq[icounter2++] = new decimal(0);
+                                usertone2[iITXBLName++] = new decimal(0);
+                                FireAddressType[Tonetypecounter++] = 0;
+                                Scanaddss[Tonetypecounter2++] = 0;
+                            }
                         }
                         else
                         {
+                            iCTCBPS[iCounter2++] = 0;
+                            FireAddressType[Tonetypecounter++] = 0;
+                            Scanaddss[Tonetypecounter2++] = 0;
+                            usertone[iIRXBLName++] = new decimal(0);
+                            usertone2[iITXBLName++] = new decimal(0);
                             dRxFreq[icounter++] = new decimal(0);
                             TxFreq[icounter2++] = new decimal(0);
                         }
