@@ -194,9 +194,9 @@ namespace CylaTo.Data
             String code = String.Empty;
             for (int i = 0; i < ((etpData[targetAddress + 5] >> 4) & 0x0F); i++)
             {
-                // At index 10 the previous digit is repeated, because the count shares the sixth
-                // byte; lengths 11-14 do not round-trip.
-                if (i != 10)
+                // At index 11 the previous digit is repeated, because the count shares the sixth
+                // byte; lengths 12-14 do not round-trip.
+                if (i != 11)
                 {
                     if (i % 2 == 1)
                     {
