@@ -577,8 +577,8 @@ namespace CylaTo.Data
         private int GetMenuNumber()
         {
             int intMenuAdd = GetMenuAddress(_menu);
-            // Bit 7 is masked off, and the reported number is the stored value plus one.
-            return Convert.ToInt32((_etpData[intMenuAdd] & 0x7F) + 1);
+            // Bit 7 is masked off, and the reported number is the stored value as is.
+            return Convert.ToInt32(_etpData[intMenuAdd] & 0x7F);
         }
         /// <summary>
         /// 设置菜单项的开关
