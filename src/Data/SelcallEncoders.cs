@@ -80,7 +80,7 @@ namespace CylaTo.Data
             _baseModel = baseModel;
             ContactList = false;
             Code = "";
-            if ((_baseModel != BaseModelType.IQ) || (_baseModel != BaseModelType.TA) || (_baseModel == BaseModelType.DST))
+            if (((_baseModel != BaseModelType.IQ) && (_baseModel != BaseModelType.TA)) || (_baseModel == BaseModelType.DST))
             {
                 Alias = "";
             }
