@@ -611,14 +611,14 @@ namespace CylaTo.Data {
             string str = string.Empty;
             decimal num2 = 0;
 
-            // An empty string is treated as the exact text "0". This sends it down the clearing
+            // An empty or null string is treated as the exact text "0". This sends it down the clearing
             // branch below rather than into the encoder.
-            if (tone == string.Empty) {
+            if (string.IsNullOrEmpty(tone)) {
                 tone = "0";
             }
-            // Conversion uses the current culture's decimal separator. Text that is not a number
+            // Conversion accepts either a point or a comma as the decimal separator. Text that is not a number
             // throws here, before any byte is written.
-            decimal t = Convert.ToDecimal(tone);
+            decimal t = Convert.ToDecimal(tone.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
             // Stores tenths of a hertz as a big-endian 16-bit value, for example "67.0" gives 670
             // = 0x02 0x9E. Convert.ToInt32 rounds a decimal half to even, so a second fractional
@@ -643,9 +643,19 @@ namespace CylaTo.Data {
                 // Keeps only the separator and the fractional digits, for example ".080". The next
                 // step parses this back as the fraction.
                 str = str.Remove(0, j);
-                // Only the exact string "0" (or an empty input) takes the clearing branch. Other
-                // spellings of zero, such as "0.0", reach the division by t below.
-                if (tone != "0") {
+                // Any spelling of zero (or an empty input) takes the clearing branch, so the
+                // division by t below never sees zero.
+                if (t != 0) {
+                    // The range check runs before encoding. A tone outside 40–260 Hz is wiped:
+                    // both the hardware cells and the stored entry are zeroed, so the getter
+                    // reads it back as empty.
+                    if (t < 40 || t > 260) {
+                        _etpData[DataDefine.USERCTCSS + (offset * 2)] = 0;
+                        _etpData[DataDefine.USERCTCSS + (offset * 2) + 1] = 0;
+                        _etpData[DataDefine.STR_USER_CTCSS + (offset * 2)] = 0;
+                        _etpData[DataDefine.STR_USER_CTCSS + (offset * 2) + 1] = 0;
+                        return;
+                    }
                     // The integer part of 0.24 * t. For 67.0 it is 16.080 - 0.080 = 16.
                     i = Convert.ToInt32(num - Convert.ToDecimal(str));
                     // The fraction is scaled by 3000 / t. Adding 0.5 and then applying Math.Round
@@ -653,23 +663,13 @@ namespace CylaTo.Data {
                     // = 3.58, then + 0.5 = 4.08, which rounds to 4.
                     num2 = Math.Round(((Convert.ToDecimal(.24) * t - i) * 3000 / t) + Convert.ToDecimal(0.5));
                     // The high byte is the 0x60 marker OR the top bits of i (i >> 2). For 67.0
-                    // this is 0x60 | 4 = 0x64. Convert.ToByte(i) throws once i exceeds 255, that
-                    // is for t above about 1066. That happens before the range check below is
-                    // reached.
+                    // this is 0x60 | 4 = 0x64. Convert.ToByte(i) would throw once i exceeds 255,
+                    // that is for t above about 1066, which the range check above excludes.
                     _etpData[DataDefine.USERCTCSS + (offset * 2)] = Convert.ToByte(0x60 | Convert.ToByte(Convert.ToByte(i) >> 2));
                     // The low byte is the bottom two bits of i in bits 7–6, ORed with num2. For
                     // 67.0 this is 0x00 | 4 = 0x04. num2 shares the byte with those two bits, so
                     // it must stay within 6 bits to keep them intact.
                     _etpData[DataDefine.USERCTCSS + (offset * 2) + 1] = Convert.ToByte(Convert.ToByte((i & 3) << 6) | Convert.ToByte(num2));
-                    // The range check runs after encoding. A tone outside 40–260 Hz is therefore
-                    // first encoded and then wiped. Both the hardware cells and the stored entry
-                    // are zeroed, so the getter reads it back as empty.
-                    if (t < 40 || t > 260) {
-                        _etpData[DataDefine.USERCTCSS + (offset * 2)] = 0;
-                        _etpData[DataDefine.USERCTCSS + (offset * 2) + 1] = 0;
-                        _etpData[DataDefine.STR_USER_CTCSS + (offset * 2)] = 0;
-                        _etpData[DataDefine.STR_USER_CTCSS + (offset * 2) + 1] = 0;
-                    }
                 }
                 else {
                     // A zero tone clears only the hardware cells. The stored entry was already set
