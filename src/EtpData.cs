@@ -802,7 +802,7 @@ namespace CylaTo
                 }
                 if ((Channels.Channel[20].RxFreq == 0 && Channels.Channel[20].TxFreq == 0))
                 {
-                    AutoGenerator(AutoEditTarget.aeBoth, 21, 21, Convert.ToDecimal(30.27), 0, BandType.Narrow, SwitchType.On);
+                    AutoGenerator(AutoEditTarget.aeBoth, 21, 21, Convert.ToDecimal(31.27), 0, BandType.Narrow, SwitchType.On);
                 }
                 if ((Channels.Channel[21].RxFreq == 0 && Channels.Channel[21].TxFreq == 0))
                 {
