@@ -2484,7 +2484,7 @@ namespace CylaTo
 
 		/// <summary>
 		/// An empty box is read as 0, so it fails the 1 to 777 check. The KeyPress filter lets
-		/// through only digits and control characters, so Convert.ToInt32 receives digits only.
+		/// through only digits and control characters, but pasted text that is not a number fails too.
 		/// </summary>
 		private void tbCustomDCSData_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
@@ -2498,8 +2498,8 @@ namespace CylaTo
 			{
 				data = "0";
 			}
-			int tmp = Convert.ToInt32(data);
-			if(tmp > 777 || tmp < 1) 
+			int tmp;
+			if(!int.TryParse(data, out tmp) || tmp > 777 || tmp < 1) 
 			{
 				e.Cancel = true;
 				MessageBox.Show("not a valid : CustomDCS Data");
