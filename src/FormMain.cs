@@ -271,13 +271,17 @@ namespace CylaTo
         private void NewFile(object sender, EventArgs e)
         {
             // The prompt appears only while child windows are open. Yes saves and then continues
-            // even if the save dialog is cancelled, No discards, and Cancel stops the new file.
+            // unless the save dialog is cancelled, No discards, and Cancel stops the new file.
             if (this.MdiChildren.Length > 0)
             {
                 DialogResult questionResult = MessageBox.Show("Do you want to save?", "Save a data file", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (questionResult == DialogResult.Yes)
                 {
                     SaveFile(this, null);
+                    if (_saveFileName == string.Empty)
+                    {
+                        return;
+                    }
                 }
                 else if (questionResult == DialogResult.Cancel)
                 {
