@@ -1041,6 +1041,7 @@ namespace CylaTo
 		private void FormProgramming_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Saves the label text, which is decimal, as the addresses read back on load.
+			if (comm != null) comm.SetStop(true);
 			this.backgroundWorker1.CancelAsync();
 			RegUtil.Write("StartAddress", labelStartHex.Text);
 			RegUtil.Write("EndAddress", labelEndHex.Text);
@@ -1067,9 +1068,10 @@ namespace CylaTo
 			}
 
 			MessageBox.Show("Device is connected to " + sp.PortName);
-			// If the found port is not in the list, IndexOf returns -1 and the selection is
-			// cleared.
-			comboBoxPort.SelectedIndex = comboBoxPort.Items.IndexOf(sp.PortName);
+			// If the found port is not in the list, it is added before being selected.
+			int index = comboBoxPort.Items.IndexOf(sp.PortName);
+			if (index < 0) index = comboBoxPort.Items.Add(sp.PortName);
+			comboBoxPort.SelectedIndex = index;
 		}
 
 		
