@@ -107,9 +107,13 @@ namespace CylaTo
         {
             try
             {
-                // Stored as the list index with "Home" at 0; with disabled channels present the
-                // same index can point at a different channel if the channel table changes.
-                cbEmergencyChannel.SelectedIndex = ETPData.Instance.Emergency.EmergencyChannel;
+                // Stored as the channel number with "Home" as 0; a number not in the list selects
+                // "Home".
+                cbEmergencyChannel.SelectedIndex = cbEmergencyChannel.Items.IndexOf(ETPData.Instance.Emergency.EmergencyChannel.ToString());
+                if (cbEmergencyChannel.SelectedIndex == -1)
+                {
+                    cbEmergencyChannel.SelectedIndex = 0;
+                }
                 cbEmergencyCycles.SelectedIndex = ETPData.Instance.Emergency.EmergencyCycle;
                 tbEmergencyCode.Text = ETPData.Instance.Emergency.EmergencyCode;
                 tbANICode.Text = ETPData.Instance.Emergency.ANICode;
@@ -161,7 +165,14 @@ namespace CylaTo
 
         void Save_Emergency()
         {
-            ETPData.Instance.Emergency.EmergencyChannel = cbEmergencyChannel.SelectedIndex;//already support home
+            if (cbEmergencyChannel.SelectedIndex <= 0)
+            {
+                ETPData.Instance.Emergency.EmergencyChannel = 0;//already support home
+            }
+            else
+            {
+                ETPData.Instance.Emergency.EmergencyChannel = Convert.ToInt32(cbEmergencyChannel.Text);
+            }
             ETPData.Instance.Emergency.EmergencyCycle = cbEmergencyCycles.SelectedIndex;
             ETPData.Instance.Emergency.EmergencyCode = tbEmergencyCode.Text;
             ETPData.Instance.Emergency.ANICode = tbANICode.Text;
