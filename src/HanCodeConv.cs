@@ -2539,9 +2539,9 @@ namespace CylaTo
                     }
                     else
                     {
-                        // No match, so move forward one byte. Single-byte characters pass through,
-                        // and the next byte is tried as the start of a pair.
-                        i++;
+                        // No match. A byte of 0x80 or more leads a two-byte character, so both of
+                        // its bytes are skipped. Single-byte characters pass through one at a time.
+                        i += byteconv[i] >= 0x80 ? 2 : 1;
                     }
                 } while (i < byteconv.Length);
             }
@@ -2594,9 +2594,10 @@ namespace CylaTo
                     }
                     else
                     {
-                        // Not a key, so advance one byte and try the next position as the start of
-                        // a pair.
-                        i++;
+                        // Not a key. A byte of 0x80 or more leads a two-byte character, so both of
+                        // its bytes are skipped. Otherwise advance one byte and try the next
+                        // position as the start of a pair.
+                        i += data[i] >= 0x80 ? 2 : 1;
                     }
                 } while (i < data.Length);
             }
