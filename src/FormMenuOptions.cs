@@ -54,9 +54,7 @@ namespace CylaTo
                 int number;
                 if (int.TryParse(Convert.ToString(row.Cells[columnNumber.Index].Value), out number) && number >= 1 && number <= 128)
                 {
-                    // The MenuNumber getter gives the stored number plus one, while its setter
-                    // stores the value as given, so the shown number is written back less one.
-                    item.MenuNumber = number - 1;
+                    item.MenuNumber = number;
                 }
 
                 item.MenuAlias = Convert.ToString(row.Cells[columnAlias.Index].Value).Trim();

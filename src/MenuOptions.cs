@@ -99,7 +99,7 @@ namespace CylaTo
             set
             {
                 _menuNumber = value;
-                SetMenuNumber(_menuNumber);
+                SetMenuNumber(_menuNumber - 1);
             }
         }
 
@@ -142,7 +142,7 @@ namespace CylaTo
             // The model is set first because the name encoding in SetMenuAlias depends on it.
             _baseModel = baseModel;
             MenuAlias = defaultAlias[Convert.ToInt32(_menu)];
-            MenuNumber = Convert.ToInt32(_menu);
+            MenuNumber = Convert.ToInt32(_menu) + 1;
             // Setting this last leaves bit 7 set whatever the number write kept from the old byte.
             Enabled = true;
         }
