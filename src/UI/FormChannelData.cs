@@ -87,6 +87,12 @@ namespace CylaTo.UI {
 				}
 			}
 
+			int dcsData = 0;
+			if ( cbCustomTone.Checked && !rbCTC.Checked && !int.TryParse( this.textBoxDCS.Text, out dcsData ) ) {
+				MessageBox.Show( "Invalid DCS Data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error );
+				return;
+			}
+
 			// 기존 데이터 값인 Off 상태에서 Custom Tone만 체크 해제 후 OK 버튼을 누르면
 			// Rx, Tx Tone은 Off 상태이지만 Custom Tone은 Rx, Tx랑 별개이기 때문에 ON 상태가 유지되서 아래 코드를 추가 
 			_channel.CustomDSCEnabled = cbCustomTone.Checked;
@@ -148,7 +154,7 @@ namespace CylaTo.UI {
 					_channel.CustomCTCData = nudCustomToneData.Value.ToString();
 				} else {
 					_channel.CustomToneType = CustomToneType.DCS;
-					_channel.CustomDCSData = Convert.ToInt32( this.textBoxDCS.Text );
+					_channel.CustomDCSData = dcsData;
 				}
 			}
 
@@ -1071,6 +1077,7 @@ namespace CylaTo.UI {
 		/// with EtpDataUtil.
 		/// </summary>
 		private void textBoxChannelName_Validating( object sender, CancelEventArgs e ) {
+			e.Cancel = false;
 			if (ETPData.Instance.BaseModel == BaseModelType.IQ ||
 					ETPData.Instance.BaseModel == BaseModelType.TA ||
 					ETPData.Instance.BaseModel == BaseModelType.None) {
@@ -1089,7 +1096,6 @@ namespace CylaTo.UI {
 					}
 				}
 			}
-			e.Cancel = false;
 		}
 
 		/// <summary>
@@ -1378,7 +1384,10 @@ namespace CylaTo.UI {
 			decimal d = 0;
 			if (((TextBox)sender).Text != string.Empty)
 			{
-				d = decimal.Parse(((TextBox)sender).Text);
+				if (!decimal.TryParse(((TextBox)sender).Text, out d))
+				{
+					d = -1;
+				}
 			}
 			else
 			{
