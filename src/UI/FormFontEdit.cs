@@ -18,8 +18,7 @@ namespace CylaTo.UI
         private StringBuilder changeHex;
         /// <summary>
         /// bin, count, line and index are shared by ConvertToInt and ConvertBtn_Click. Each pass
-        /// relies on them being back at zero, which happens at the end of every full row when width
-        /// is a multiple of 8.
+        /// relies on them being back at zero, which happens at the end of every row.
         /// </summary>
         private int bin;
         private int count;
@@ -126,9 +125,8 @@ namespace CylaTo.UI
                 }
             }
 
-            // The map must hold at least width * height pixel characters, or the cast index
-            // throws.
-            for(int k=0; k<(width*height); k++)
+            // Pixels missing from a map shorter than width * height stay at zero.
+            for(int k=0; k<(width*height) && k<bList.Count; k++)
             {
                 bbit[k] = (int)bList[k];
             }
@@ -150,8 +148,9 @@ namespace CylaTo.UI
                 }
                 count++;
 
-                if (count == 8)
+                if (count == 8 || i % width == width - 1)
                 {
+                    bin = bin << (8 - count);
                     count = 0;
 
                     if (bin < 16)
@@ -168,7 +167,7 @@ namespace CylaTo.UI
                     bin = 0;
                     line++;
 
-                    if (line == width / 8)
+                    if (line == (width + 7) / 8)
                     {
                         line = 0;
                         // Only changeHex gets the pixel row as a trailing C comment. That is the
@@ -282,8 +281,9 @@ namespace CylaTo.UI
                     count++;
                     // 흑백으로 변환 시키는 코드
 
-                    if (count == 8)
+                    if (count == 8 || j == width - 1)
                     {
+                        bin = bin << (8 - count);
                         count = 0;
 
                         // Values below 16 get a leading zero so every byte prints as two digits,
@@ -299,9 +299,9 @@ namespace CylaTo.UI
                         bin = 0;
                         line++;
 
-                        // A row holds width / 8 bytes, so a 32-pixel row closes after 4 bytes and
+                        // A row holds (width + 7) / 8 bytes, so a 32-pixel row closes after 4 bytes and
                         // the pixel map line is written from AscBit.
-                        if (line == width / 8)
+                        if (line == (width + 7) / 8)
                         {
                             line = 0;
                             bFont.Append("|");
@@ -447,12 +447,13 @@ namespace CylaTo.UI
 
                 line++;
 
-                // Rows are cut every 16 pixels here, whatever width is selected.
-                if(line==16)
+                // Rows are cut every width pixels, skipping the padding bits of a row's last byte.
+                if(line==width)
                 {
                     stb.Append("|");
                     stb.AppendLine("");
                     line = 0;
+                    i += (8 - width % 8) % 8;
                 }
             }
 
