@@ -659,6 +659,15 @@ namespace CylaTo.UI
         private void FormProgramming_FormClosing(object sender, FormClosingEventArgs e)
         {
             backgroundWorker1.CancelAsync();
+            if (backgroundWorker1.IsBusy)
+            {
+                if (null != comm)
+                {
+                    comm.SetStop(true);
+                }
+                e.Cancel = true;
+                return;
+            }
             CylaTo.Utils.RegUtil.Write("StartAddress", labelStartHex.Text);
             CylaTo.Utils.RegUtil.Write("EndAddress", labelEndHex.Text);
 
@@ -690,11 +699,11 @@ namespace CylaTo.UI
                 DataDefine.CloseSelect = true;
                 this.Close();
             }
-            if (e.Alt && e.KeyCode == Keys.W)
+            if (e.Alt && e.KeyCode == Keys.W && comm != null && !backgroundWorker1.IsBusy)
             { buttonWrite_Click(sender, e); }
-            if (e.Alt && e.KeyCode == Keys.R)
+            if (e.Alt && e.KeyCode == Keys.R && comm != null && !backgroundWorker1.IsBusy)
             { buttonRead_Click(sender, e); }
-            if (e.Alt && e.KeyCode == Keys.V)
+            if (e.Alt && e.KeyCode == Keys.V && comm != null && !backgroundWorker1.IsBusy)
             { buttonVerify_Click(sender, e); }
             if (e.Alt && e.KeyCode == Keys.C)
             { buttonOkCancel_Click(sender, e); }
@@ -710,8 +719,11 @@ namespace CylaTo.UI
                 return;
             }
             MessageBox.Show("Device is connected to " + List.PortName);
-            // The detected port must be in the list filled at load. Otherwise the index becomes
-            // -1.
+            // A detected port missing from the list filled at load is added before selecting it.
+            if (comboBoxPort.Items.IndexOf(List.PortName) < 0)
+            {
+                comboBoxPort.Items.Add(List.PortName);
+            }
             comboBoxPort.SelectedIndex = comboBoxPort.Items.IndexOf((List.PortName));
         }
     }
