@@ -124,8 +124,8 @@ namespace CylaTo
             // the slot is being cleared.
             decimal freq = System.Convert.ToDecimal(tone);
 
-            // Only the exact text "0" clears a slot.
-            if (tone != "0")
+            // Any text that parses to zero clears a slot.
+            if (freq != 0)
             {
                 // The transmit divider is 4032000 / (16 × freq), rounded. For example, 100.0 Hz
                 // gives 2520, which is stored as 0x09 0xD8.
