@@ -59,6 +59,11 @@ namespace CylaTo.Tests
         {
             FormMain main = Ui.Main();
             ETPData.Instance.AutoGenerator(AutoEditTarget.aeRX, 1, 1, 150m, 0, BandType.Wide, SwitchType.On);
+            Ui.OnMessageBox((box, text) => Ui.Press(box, "Yes"));
+            Ui.OnDialog<Form>(d => Ui.Press(d, "Cancel"), d => d.GetType().Name == "DialogForm");
+            Ui.Click(main, "NewFile");
+            Assert.Equal(150m, ETPData.Instance.Channels.Channel[0].RxFreq);   // the save was cancelled
+
             string asked = null;
             Ui.OnMessageBox((box, text) => { asked = text; Ui.Press(box, "No"); });
             Ui.Click(main, "NewFile");
@@ -114,6 +119,10 @@ namespace CylaTo.Tests
             Assert.Equal(ModelType.TA400, ETPData.Instance.Model);
             Assert.Equal((int)ModelType.TA400, ETPData.Instance.Data[DataDefine.DEF_EP_MODEL] & 0x1F);
             Assert.True(Ui.Get<ToolStripMenuItem>(main, "ToolStripMenuItemTA400").Checked);
+
+            Ui.OnMessageBox((box, text) => Ui.Press(box, "Yes"));
+            Ui.Click(main, "ToolStripMenuItemTA30_Click", Ui.Get<ToolStripMenuItem>(main, "ToolStripMenuItemTA30"));
+            Assert.Equal(31.27m, ETPData.Instance.Channels.Channel[20].RxFreq);   // TA30's default plan
             main.Close();
         }
 

@@ -77,8 +77,10 @@ namespace CylaTo.Tests
         public void RadioOptionsOkWritesImageAndReopenShowsIt()
         {
             FormMain main = MainOnEP();
+            ETPData.Instance.AutoGenerator(AutoEditTarget.aeBoth, 3, 3, 30m, 0, BandType.Wide, SwitchType.On);
             var seen = Ui.OnDialog<FormRadioOptions>(d =>
             {
+                Ui.Get<ComboBox>(d, "cbEmergencyChannel").SelectedItem = "3";
                 Ui.Get<ComboBox>(d, "comboBoxSquelchLevel").SelectedIndex = 9;
                 Ui.Get<ComboBox>(d, "cbFScanSpeed").SelectedItem = "100";
                 Ui.Get<TextBox>(d, "textBoxMiscRadioOnMessage").Text = "HELLO";
@@ -95,6 +97,7 @@ namespace CylaTo.Tests
             Assert.True(seen());
 
             EtpData image = ETPData.Instance;
+            Assert.Equal(3, image.Emergency.EmergencyChannel);
             Assert.Equal(9, image.Squelch.SquelchLevel);
             Assert.Equal(10, image.Scan.FrequencyScanSpeed);
             Assert.Equal("HELLO", image.Miscellaneous.RadioOnMessage);
@@ -109,12 +112,12 @@ namespace CylaTo.Tests
             seen = Ui.OnDialog<FormRadioOptions>(d =>
             {
                 shown = new[] { "comboBoxSquelchLevel", "cbFScanSpeed", "textBoxMiscRadioOnMessage", "comboBoxMiscLCDContrast",
-                    "cbPowerOnPeriod", "comboBoxKey1", "cbGroup1", "cbGroup2", "cbGroup10" }.Select(c => Text(d, c)).ToArray();
+                    "cbPowerOnPeriod", "comboBoxKey1", "cbGroup1", "cbGroup2", "cbGroup10", "cbEmergencyChannel" }.Select(c => Text(d, c)).ToArray();
                 d.Close();
             });
             Ui.Click(main, "MenuItemRadioOptions_Click");
             Assert.True(seen());
-            Assert.Equal(new[] { "9", "100", "HELLO", "12", "9", "Function 07", "200", "5", "50" }, shown);
+            Assert.Equal(new[] { "9", "100", "HELLO", "12", "9", "Function 07", "200", "5", "50", "3" }, shown);
             main.Close();
         }
 

@@ -182,6 +182,9 @@ namespace CylaTo.Tests
         {
             StartRadio();
             Process silent = SilentPort();
+            // A listed port that does not open is passed over.
+            File.Delete("/dev/ttyUSB23");
+            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
             try
             {
                 FormMain main = Ui.Main();
@@ -196,6 +199,7 @@ namespace CylaTo.Tests
             finally
             {
                 Stop(silent);
+                File.Delete("/dev/ttyUSB23");
             }
         }
 
