@@ -621,8 +621,8 @@ namespace CylaTo
 
         private void FormTuneWrite_FormClosing(object sender, FormClosingEventArgs e)
 		{
-            // Cancellation is only requested. The serial transfer stops only if comm watches its
-            // stop flag.
+            // comm's stop flag ends a serial transfer that is still running.
+            if (comm != null) comm.SetStop(true);
             backgroundWorker1.CancelAsync();
 
             // The range labels hold the decimal text that Load reads back.
@@ -641,12 +641,12 @@ namespace CylaTo
 			if (e.KeyCode == Keys.Escape)
 				Close();
 			// These shortcuts call the handlers directly, without checking the buttons' Enabled or
-			// Visible state.
-			if (e.Alt && e.KeyCode == Keys.W)
+			// Visible state; they do nothing while a transfer runs or when no port was opened.
+			if (e.Alt && e.KeyCode == Keys.W && comm != null && !backgroundWorker1.IsBusy)
 				buttonWrite_Click(sender, e);
-			if (e.Alt && e.KeyCode == Keys.R)
+			if (e.Alt && e.KeyCode == Keys.R && comm != null && !backgroundWorker1.IsBusy)
 				buttonRead_Click(sender, e);
-			if (e.Alt && e.KeyCode == Keys.V)
+			if (e.Alt && e.KeyCode == Keys.V && comm != null && !backgroundWorker1.IsBusy)
 				buttonVerify_Click(sender, e);
 			if (e.Alt && e.KeyCode == Keys.C)
 				buttonOkCancel_Click(sender, e);
@@ -669,8 +669,10 @@ namespace CylaTo
 
              MessageBox.Show("Device is connected to " + sp.PortName);
 			// Changing the selection raises comboBoxPort_SelectedIndexChanged, which applies the
-			// port and saves it.
-			comboBoxPort.SelectedIndex  = comboBoxPort.Items.IndexOf(sp.PortName);
+			// port and saves it. A found port missing from the list is added first.
+			int index = comboBoxPort.Items.IndexOf(sp.PortName);
+			if (index < 0) index = comboBoxPort.Items.Add(sp.PortName);
+			comboBoxPort.SelectedIndex = index;
 		}
 
         #endregion
