@@ -3,7 +3,7 @@ namespace CylaTo
     partial class FormRadioOptions
     {
         /// <summary>
-        /// The designer container of the components (InitializeComponent is in FormRadioOptions.3.cs).
+        /// The designer container of the components (InitializeComponent is in FormRadioOptions.InitializeComponent.cs).
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
