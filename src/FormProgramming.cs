@@ -1013,10 +1013,9 @@ namespace CylaTo
 		//End Thread
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// e.Result is unboxed directly. If DoWork threw, reading Result rethrows that
-			// exception here, so a port error surfaces at this point rather than as a false
-			// result.
-			if((bool)e.Result == true)
+			// If DoWork threw (a port that does not open), Result is not read and the error shows
+			// as a failed connection.
+			if(e.Error == null && (bool)e.Result == true)
 			{
 				labelStatus.Text = "Complete";
 				buttonOkCancel.Text = "OK";

@@ -1392,11 +1392,12 @@ namespace CylaTo.Data
             int hb = (_etpData[ptrDCS] & 0x7F) * 256;
             int lb = _etpData[ptrDCS + 1];
             int result = hb + lb;
-            // Values above 777 are treated as invalid; they are reset to 0 in the image as a side
-            // effect of reading.
+            // Values above 777 are treated as invalid. With the DCS type they are reset to 0 in the
+            // image as a side effect of reading; with the CTC type the bytes hold the CTC tone.
             if (result > 777)
             {
-                SetCustomDCSData(0);
+                if (GetCustomToneType() == CustomToneType.DCS)
+                    SetCustomDCSData(0);
                 result = 0;
             }
             return result;

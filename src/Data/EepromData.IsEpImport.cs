@@ -817,11 +817,10 @@ namespace CylaTo.Data
                     _etpData[DataDefine.PLLRX3 + i * 9] = buff3[0x567 + i * 9];
 
                 }
-                // The transmit record uses the same rules. It reassigns bTONEDCDorCTCSS, so only
-                // the transmit result reaches the check below.
+                // The transmit record uses the same rules. It leaves bTONEDCDorCTCSS as the receive
+                // record set it, as the check below rebuilds the receive bytes.
                 if (buff3[0x56B + i * 9] >= 0x00 && buff3[0x56B + i * 9] <= 0x35)
                 {
-                    bTONEDCDorCTCSS = false;
                     _etpData[DataDefine.PLLTX + i * 9] = buff3[0x568 + i * 9];
                     _etpData[DataDefine.PLLTX1 + i * 9] = buff3[0x569 + i * 9];
                     _etpData[DataDefine.PLLTX2 + i * 9] = buff3[0x56A + i * 9];
@@ -829,7 +828,6 @@ namespace CylaTo.Data
                 }
                 else if (buff3[0x56B + i * 9] >= 0x36 && buff3[0x56B + i * 9] <= 0x38)//判斷AOM Channel里面的數據
                 {
-                    bTONEDCDorCTCSS = true;
                     _etpData[DataDefine.PLLTX + i * 9] = buff3[0x568 + i * 9];
                     _etpData[DataDefine.PLLTX1 + i * 9] = buff3[0x569 + i * 9];
                     _etpData[DataDefine.PLLTX2 + i * 9] = buff3[0x56A + i * 9];
@@ -837,7 +835,6 @@ namespace CylaTo.Data
                 }
                 else if (buff3[0x56B + i * 9] >= 0x39 && buff3[0x56B + i * 9] <= 0x4D)
                 {
-                    bTONEDCDorCTCSS = false;
                     _etpData[DataDefine.PLLTX + i * 9] = buff3[0x568 + i * 9];
                     _etpData[DataDefine.PLLTX1 + i * 9] = buff3[0x569 + i * 9];
                     _etpData[DataDefine.PLLTX2 + i * 9] = buff3[0x56A + i * 9];
@@ -845,7 +842,6 @@ namespace CylaTo.Data
                 }
                 else
                 {
-                    bTONEDCDorCTCSS = false;
                     _etpData[DataDefine.PLLTX + i * 9] = buff3[0x568 + i * 9];
                     _etpData[DataDefine.PLLTX1 + i * 9] = buff3[0x569 + i * 9];
                     _etpData[DataDefine.PLLTX2 + i * 9] = buff3[0x56A + i * 9];

@@ -627,7 +627,7 @@ namespace CylaTo.UI
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if ((bool)e.Result == true)
+            if (e.Error == null && (bool)e.Result == true)
             {
                 labelStatus.Text = "Complete";
                 buttonOkCancel.Text = "OK";

@@ -119,7 +119,11 @@ namespace CylaTo
 			nudStart.Value = 0;
 			nudEnd.Value = (DataDefine.DEF_EP_USER_START_ADDR - 1);
             // The write starts as soon as the dialog loads, using the range set just above. That
-            // range replaces any start and end values loaded from the registry.
+            // range replaces any start and end values loaded from the registry. The buttons stay
+            // off until it ends, as they do for a write started by a button.
+			buttonWrite.Enabled = false;
+			buttonRead.Enabled = false;
+			buttonVerify.Enabled = false;
             backgroundWorker1.RunWorkerAsync(ProgrammingMode.Write);
         }
 
@@ -579,8 +583,9 @@ namespace CylaTo
 		/// <param name="e">parameter</param>
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// On success the dialog closes at once, so the OK state is only briefly visible.
-			if ((bool)e.Result)
+			// On success the dialog closes at once, so the OK state is only briefly visible. A port
+			// that does not open makes DoWork throw; that shows as a failed connection.
+			if (e.Error == null && (bool)e.Result)
 			{
 				// Complete.
 				labelStatus.Text = "Complete";

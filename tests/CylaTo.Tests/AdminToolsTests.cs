@@ -93,14 +93,19 @@ namespace CylaTo.Tests
             File.Delete(dump);
             Process.Start("sh", radio + " stop 17").WaitForExit();
             Process.Start("sh", radio + " 17 --dump " + dump).WaitForExit();
+            File.Delete("/dev/ttyUSB23");
+            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
             try
             {
                 FormMain main = Ui.Main();
                 RegUtil.Write("Port", "/dev/ttyUSB17");
                 ETPData.Instance.Data[DataDefine.DEF_EP_TX_SAMPLEING + 4 * 9] = 77;
                 Password(DataDefine.authPassword);
+                bool writeOffered = true;
                 Ui.OnDialog<FormTuneWrite>(w =>
                 {
+                    // No second operation can start while the load's write runs.
+                    writeOffered = Ui.Get<Button>(w, "buttonWrite").Enabled;
                     // It closes itself once the radio has the tuner area; a failed write is closed here.
                     System.Windows.Forms.Timer limit = new System.Windows.Forms.Timer();
                     limit.Interval = 15000;
@@ -118,9 +123,40 @@ namespace CylaTo.Tests
                 byte[] radioMemory = File.ReadAllBytes(dump);
                 Assert.Equal(77, radioMemory[160 + DataDefine.DEF_EP_TX_SAMPLEING + 4 * 9]);
                 Assert.Contains("WRITE 0x0000..0x0200 done", File.ReadAllText("/tmp/radio-ttyUSB17.log"));
+                Assert.False(writeOffered);
+
+                // A listed port that does not open: the write and a read after it end in a failed connection.
+                main = Ui.Main();
+                RegUtil.Write("Port", "/dev/ttyUSB23");
+                string[] said = new string[2];
+                Password(DataDefine.authPassword);
+                Ui.OnDialog<FormTuneWrite>(w =>
+                {
+                    Button read = Ui.Get<Button>(w, "buttonRead");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        Stopwatch limit = Stopwatch.StartNew();
+                        while (!read.Enabled && limit.ElapsedMilliseconds < 10000)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(10);
+                        }
+                        said[i] = Ui.Get<Label>(w, "labelStatus").Text;
+                        if (i == 0)
+                        {
+                            Ui.Click(w, "buttonRead_Click");
+                        }
+                    }
+                    w.Close();
+                });
+                Ui.OnDialog<FormTune>(d => { Ui.Get<Button>(d, "buttonWrite").PerformClick(); d.Close(); });
+                Ui.Click(main, "MenuItemTunerEdit_Click");
+                main.Close();
+                Assert.Equal(new[] { "Connect to device failed!!", "Connect to device failed!!" }, said);
             }
             finally
             {
+                File.Delete("/dev/ttyUSB23");
                 Process.Start("sh", radio + " stop 17").WaitForExit();
             }
         }

@@ -207,16 +207,25 @@ namespace CylaTo.Tests
         public void NoRadioOnThePortEndsInConnectFailed()
         {
             Process silent = SilentPort();
+            // A listed port that does not open.
+            File.Delete("/dev/ttyUSB23");
+            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
             try
             {
                 FormMain main = Ui.Main();
                 RegUtil.Write("Port", "/dev/ttyUSB24");
                 Assert.StartsWith("Connect to device failed!!", Programming(main, "buttonRead")[0]);
                 main.Close();
+
+                main = Ui.Main();
+                RegUtil.Write("Port", "/dev/ttyUSB23");
+                Assert.StartsWith("Connect to device failed!!", Programming(main, "buttonRead")[0]);
+                main.Close();
             }
             finally
             {
                 Stop(silent);
+                File.Delete("/dev/ttyUSB23");
             }
         }
     }
