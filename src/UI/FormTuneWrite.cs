@@ -162,11 +162,13 @@ namespace CylaTo
         /// <param name="text">Test.</param>
         private void SetStatus(string text)
         {
-            // Invoke blocks the calling worker thread until the UI thread has run the update.
+            // Invoke blocks the calling worker thread until the UI thread has run the update. It
+            // goes through the control that was asked: under Mono, Load (which starts a write) runs
+            // before the form has a thread to invoke on.
             if (this.labelStatus.InvokeRequired)
             {
                 SetStatusCallback d = new SetStatusCallback(SetStatus);
-                this.Invoke(d, new object[] { text });
+                this.labelStatus.Invoke(d, new object[] { text });
             }
             else
             {
@@ -188,7 +190,7 @@ namespace CylaTo
             if (this.labelData.InvokeRequired)
             {
                 SetDataCallback d = new SetDataCallback(SetData);
-                this.Invoke(d, new object[] { text, percent });
+                this.labelData.Invoke(d, new object[] { text, percent });
             }
             else
             {
@@ -197,7 +199,7 @@ namespace CylaTo
             if (this.progressBarData.InvokeRequired)
             {
                 SetDataCallback d = new SetDataCallback(SetData);
-                this.Invoke(d, new object[] { text, percent });
+                this.progressBarData.Invoke(d, new object[] { text, percent });
             }
             else
             {
@@ -219,7 +221,7 @@ namespace CylaTo
             if (this.labelVerify.InvokeRequired)
             {
                 SetDataCallback d = new SetDataCallback(SetVerify);
-                this.Invoke(d, new object[] { text, percent });
+                this.labelVerify.Invoke(d, new object[] { text, percent });
             }
             else
             {
@@ -228,7 +230,7 @@ namespace CylaTo
             if (this.progressBarVerify.InvokeRequired)
             {
                 SetVerifyCallback d = new SetVerifyCallback(SetVerify);
-                this.Invoke(d, new object[] { text, percent });
+                this.progressBarVerify.Invoke(d, new object[] { text, percent });
             }
             else
             {
