@@ -93,8 +93,7 @@ namespace CylaTo.Tests
             File.Delete(dump);
             Process.Start("sh", radio + " stop 17").WaitForExit();
             Process.Start("sh", radio + " 17 --dump " + dump).WaitForExit();
-            File.Delete("/dev/ttyUSB23");
-            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
+            string dead = ProgrammingTests.DeadPort();
             try
             {
                 FormMain main = Ui.Main();
@@ -127,7 +126,7 @@ namespace CylaTo.Tests
 
                 // A listed port that does not open: the write and a read after it end in a failed connection.
                 main = Ui.Main();
-                RegUtil.Write("Port", "/dev/ttyUSB23");
+                RegUtil.Write("Port", dead);
                 string[] said = new string[2];
                 Password(DataDefine.authPassword);
                 Ui.OnDialog<FormTuneWrite>(w =>
@@ -156,7 +155,7 @@ namespace CylaTo.Tests
             }
             finally
             {
-                File.Delete("/dev/ttyUSB23");
+                File.Delete(dead);
                 Process.Start("sh", radio + " stop 17").WaitForExit();
             }
         }

@@ -106,6 +106,16 @@ namespace CylaTo.Tests
             return socat;
         }
 
+        /// <summary>
+        /// A port listed as /dev/ttyUSB23 that does not open: a link to nothing. File.Delete removes it.
+        /// </summary>
+        internal static string DeadPort()
+        {
+            File.Delete("/dev/ttyUSB23");
+            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
+            return "/dev/ttyUSB23";
+        }
+
         static void Stop(Process socat)
         {
             // Stopped, not killed, so that socat removes its links.
@@ -183,8 +193,7 @@ namespace CylaTo.Tests
             StartRadio();
             Process silent = SilentPort();
             // A listed port that does not open is passed over.
-            File.Delete("/dev/ttyUSB23");
-            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
+            string dead = DeadPort();
             try
             {
                 FormMain main = Ui.Main();
@@ -199,7 +208,7 @@ namespace CylaTo.Tests
             finally
             {
                 Stop(silent);
-                File.Delete("/dev/ttyUSB23");
+                File.Delete(dead);
             }
         }
 
@@ -207,9 +216,7 @@ namespace CylaTo.Tests
         public void NoRadioOnThePortEndsInConnectFailed()
         {
             Process silent = SilentPort();
-            // A listed port that does not open.
-            File.Delete("/dev/ttyUSB23");
-            Process.Start("ln", "-s /nonexistent /dev/ttyUSB23").WaitForExit();
+            string dead = DeadPort();
             try
             {
                 FormMain main = Ui.Main();
@@ -218,14 +225,14 @@ namespace CylaTo.Tests
                 main.Close();
 
                 main = Ui.Main();
-                RegUtil.Write("Port", "/dev/ttyUSB23");
+                RegUtil.Write("Port", dead);
                 Assert.StartsWith("Connect to device failed!!", Programming(main, "buttonRead")[0]);
                 main.Close();
             }
             finally
             {
                 Stop(silent);
-                File.Delete("/dev/ttyUSB23");
+                File.Delete(dead);
             }
         }
     }
